@@ -1,0 +1,26 @@
+using System;
+using Java.Interop;
+
+namespace Java.Interop {
+
+	internal class __TypeRegistrations {
+
+		public static void RegisterPackages ()
+		{
+			TypeManager.RegisterPackages (
+					new string[]{
+					},
+					new Converter<string, Type> [] {
+					});
+		}
+
+		static Type Lookup (string[] mappings, string javaType)
+		{
+			// A null mapping yields null here so the caller can keep searching.
+			string t = TypeManager.LookupTypeMapping (mappings, javaType);
+			if (t == null)
+				return null;
+			return Type.GetType (t);
+		}
+	}
+}
