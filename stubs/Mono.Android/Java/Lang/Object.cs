@@ -1,0 +1,106 @@
+// Stand-in for Mono.Android's Java.Lang.Object: the managed peer of a Java object.
+// No Java VM runs here: each new object gets a fresh non-zero handle, and GetObject finds the peer again by it.
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using Android.Runtime;
+
+namespace Java.Lang
+{
+	public partial class Object : IJavaObject, IDisposable
+	{
+		static readonly Dictionary<IntPtr, Object> s_peers = new Dictionary<IntPtr, Object>();
+		static long s_nextHandle = 0x1000;
+
+		IntPtr m_handle;
+
+		public Object()
+		{
+			SetHandle(NewHandle(), JniHandleOwnership.TransferLocalRef);
+		}
+
+		public Object(IntPtr handle, JniHandleOwnership transfer)
+		{
+			if (handle != IntPtr.Zero)
+				SetHandle(handle, transfer);
+		}
+
+		public IntPtr Handle
+		{
+			get { return m_handle; }
+		}
+
+		protected virtual IntPtr ThresholdClass
+		{
+			get { return IntPtr.Zero; }
+		}
+
+		protected virtual Type ThresholdType
+		{
+			get { return typeof(Object); }
+		}
+
+		/// <summary>A new handle, as the VM gives for a new object.</summary>
+		internal static IntPtr NewHandle()
+		{
+			lock (s_peers)
+				return new IntPtr(++s_nextHandle);
+		}
+
+		protected void SetHandle(IntPtr value, JniHandleOwnership transfer)
+		{
+			lock (s_peers)
+			{
+				if (m_handle != IntPtr.Zero && s_peers.TryGetValue(m_handle, out Object old) && old == this)
+					s_peers.Remove(m_handle);
+				m_handle = value;
+				if (value != IntPtr.Zero)
+					s_peers[value] = this;
+			}
+		}
+
+		/// <summary>The peer registered for a handle, or null.</summary>
+		internal static Object PeekObject(IntPtr handle)
+		{
+			lock (s_peers)
+				return s_peers.TryGetValue(handle, out Object o) ? o : null;
+		}
+
+		public static T GetObject<T>(IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
+		{
+			if (handle == IntPtr.Zero)
+				return null;
+			Object peer = PeekObject(handle);
+			if (peer is T t)
+				return t;
+			Type type = typeof(T);
+			if (type.IsInterface || type.IsAbstract)
+				type = type.Assembly.GetType(type.FullName + "Invoker") ?? type;
+			ConstructorInfo ctor = type.GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+				new[] { typeof(IntPtr), typeof(JniHandleOwnership) }, null);
+			if (ctor == null)
+				return null;
+			return (T)ctor.Invoke(new object[] { handle, transfer });
+		}
+
+		public static T GetObject<T>(IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
+		{
+			return GetObject<T>(handle, transfer);
+		}
+
+		public void Dispose()
+		{
+			Dispose(true);
+		}
+
+		protected virtual void Dispose(bool disposing)
+		{
+			SetHandle(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
+		}
+
+		public override string ToString()
+		{
+			return GetType().FullName + "@" + m_handle.ToString("x");
+		}
+	}
+}
