@@ -249,7 +249,7 @@ namespace Solbeno.Compass
             // A zero location means no fix yet; fragments check IsValid before using it.
             m_currentLocation = new Location(0.0, 0.0, 0.0);
             m_buildingLocation = new Location(51.50433, -0.086707, 50.0);
-            m_locationService = new LocationService(AppBase.NativeApp.Context);
+            m_locationService = new LocationService(NativeApp.Context);
             m_locationService.Init();
             m_locationService.Start();
         }

@@ -6,7 +6,6 @@ using Com.Belledex.Architect;
 using System.Layout;
 using System.Layout.Panels;
 using System.Layout.Controls;
-using PanoramaGL;
 
 namespace Solbeno.Compass
 {

@@ -56,7 +56,7 @@ namespace Solbeno.Compass
             Grid result = new Grid();
             result.Margin = originalMargin;
 
-            Image borderShadow = new Image("GradientBackground.png", Image.Scaling.Stretch);
+            Image borderShadow = new Image("GradientBackground.png", Image.Scaling.Fill);
 
             result.AddComponent(0, 0, borderShadow);
             result.AddComponent(0, 0, component);
@@ -106,23 +106,23 @@ namespace Solbeno.Compass
 
             if (textIcon != null)
             {
-                button.TextIconComponent = new Image(textIcon, Image.Scaling.FitHeight);
+                button.TextIconComponent = new Image(textIcon, Image.Scaling.FillFirstEdges);
                 button.TextIconComponent.SetBackgroundColor(Color.Black);
                 button.TextIconComponent.Margin = new Thickness(GetLayoutRelativeDesignHeight(9, int.MaxValue));
                 buttonPanel.AddEdgeComponent(DockPanel.Position.Left, button.TextIconComponent);
 
-                button.TextLabelComponent = new Label(text, Label.eTextPosition.Right, button.NormalTextColor, 0);
+                button.TextLabelComponent = new Label(text, Label.eTextPosition.MiddleRight, button.NormalTextColor, 0);
             }
             else
             {
-                button.TextLabelComponent = new Label(text, Label.eTextPosition.Center, button.NormalTextColor, 0);
+                button.TextLabelComponent = new Label(text, Label.eTextPosition.MiddleCenter, button.NormalTextColor, 0);
             }
 
             button.TextLabelComponent.SetBackgroundColor(Color.Black);
 
             if (iconRight != null)
             {
-                button.RightIconComponent = new Image(iconRight, Image.Scaling.FitHeight);
+                button.RightIconComponent = new Image(iconRight, Image.Scaling.FillFirstEdges);
                 button.RightIconComponent.SetBackgroundColor(Color.Black);
                 button.RightIconComponent.Margin = new Thickness(GetLayoutRelativeDesignHeight(9, int.MaxValue));
                 buttonPanel.AddEdgeComponent(DockPanel.Position.Right, button.RightIconComponent);
@@ -249,19 +249,19 @@ namespace Solbeno.Compass
         }
 
         /// <summary>
-        /// DOWN and MOVE show the selected colour, UP and CANCEL restore the normal one. Other
+        /// Down and Enter show the selected colour, Click and Leave restore the normal one. Other
         /// events leave the colour unchanged.
         /// </summary>
         public static void UpdateButtonState(ButtonComponent button, System.Layout.Dialog.TouchEvent touchEvent )
         {
             switch (touchEvent)
             {
-                case System.Layout.Dialog.TouchEvent.DOWN:
-                case System.Layout.Dialog.TouchEvent.MOVE:
+                case System.Layout.Dialog.TouchEvent.Down:
+                case System.Layout.Dialog.TouchEvent.Enter:
                     button.TextLabelComponent.SetTextColor(button.SelectedTextColor);
                     break;
-                case System.Layout.Dialog.TouchEvent.UP:
-                case System.Layout.Dialog.TouchEvent.CANCEL:
+                case System.Layout.Dialog.TouchEvent.Click:
+                case System.Layout.Dialog.TouchEvent.Leave:
                     button.TextLabelComponent.SetTextColor(button.NormalTextColor);
                     break;
             }

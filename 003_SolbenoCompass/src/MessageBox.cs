@@ -46,7 +46,7 @@ namespace Solbeno.Compass
             {
                 ButtonInfo info = new ButtonInfo();
                 info.Text = buttonOkText;
-                info.Type = ButtonType.OK;
+                info.Type = ButtonType.Ok;
 
                 m_buttonInfos.Add(info);
             }
@@ -94,14 +94,14 @@ namespace Solbeno.Compass
             {
                 // The ButtonInfo is passed as the button's tag, which is how OnTouchEvent finds
                 // the button type again later.
-                DialogBase.ButtonComponent button = CreateButton(m_buttonInfos[i].Text, null, null,
+                DialogBase.ButtonComponent button = DialogBase.CreateButton(m_buttonInfos[i].Text, null, null,
                     m_buttonInfos[i], m_buttonInfos[i], new Thickness(Fragment.GetLayoutRelativeDesignHeight(9), 0));
 
                 buttonGrid.AddComponent(0, i, button);
             }
 
             //Create background image
-            Image backgroundImage = new Image("BackgroundTexture.png", Image.Scaling.Stretch);
+            Image backgroundImage = new Image("BackgroundTexture.png", Image.Scaling.Fill);
 
             //Create the back ground with the dock panel as dialog content container
             DockPanel dockPanel = new DockPanel();
@@ -144,15 +144,15 @@ namespace Solbeno.Compass
 				// a click or a release outside restores the normal colour, but only a click fires
 				// the button.
 				case Dialog.TouchEvent.Down:
-				case Dialog.TouchEvent.Moved:
+				case Dialog.TouchEvent.Enter:
                     info.TextLabelComponent.SetTextColor(info.SelectedTextColor);
 					break;
 
-				case Dialog.TouchEvent.Clicked:
-				case Dialog.TouchEvent.UpOutside:
+				case Dialog.TouchEvent.Click:
+				case Dialog.TouchEvent.Leave:
                     info.TextLabelComponent.SetTextColor(info.NormalTextColor);
 
-                    if (touchEvent == Dialog.TouchEvent.Clicked)
+                    if (touchEvent == Dialog.TouchEvent.Click)
                         OnButtonClicked(info.Type);
 
 					break;

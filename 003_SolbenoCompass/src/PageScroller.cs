@@ -135,7 +135,7 @@ namespace Solbeno.Compass
                 PageSelectorInfo psi = (PageSelectorInfo)component.Tag;
                 switch (touchEvent)
                 {
-                    case Dialog.TouchEvent.Up:
+                    case Dialog.TouchEvent.Leave:
                         {
                             if (m_currentPageIdx != psi.PageIndex)
                             {
@@ -147,7 +147,7 @@ namespace Solbeno.Compass
                         SelectPage(psi.PageIndex);
                         break;
                     case Dialog.TouchEvent.Down:
-                    case Dialog.TouchEvent.Move:
+                    case Dialog.TouchEvent.Enter:
                         {
                             if (m_currentPageIdx != psi.PageIndex)
                             {

@@ -13,8 +13,6 @@ namespace Solbeno.Compass {
 			Android.Runtime.ResourceIdManager.UpdateIdValues();
 		}
 		public static void UpdateIdValues() {
-			SharpZipLib.Resource.String.ApplicationName = global::Solbeno.Compass.Resource.String.ApplicationName;
-			SharpZipLib.Resource.String.Hello = global::Solbeno.Compass.Resource.String.Hello;
 			global::System.Layout.Resource.String.ApplicationName = global::Solbeno.Compass.Resource.String.ApplicationName;
 			global::System.Layout.Resource.String.ComponentOwnerInfoKey = global::Solbeno.Compass.Resource.String.ComponentOwnerInfoKey;
 			global::System.Layout.Resource.String.Hello = global::Solbeno.Compass.Resource.String.Hello;

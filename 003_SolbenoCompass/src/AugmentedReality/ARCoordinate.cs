@@ -9,19 +9,19 @@ namespace Solbeno.Compass.AugmentedReality
     /// </summary>
     public class ARCoordinate
     {
-        private GeoCoordinate   m_geoLocation;
+        private Location   m_geoLocation;
 
         public ARCoordinate()
         {
             // Empty constructor
         }
 
-        public ARCoordinate(GeoCoordinate location)
+        public ARCoordinate(Location location)
         {
             m_geoLocation = location;
         }
 
-        public ARCoordinate(GeoCoordinate location, GeoCoordinate origin) : 
+        public ARCoordinate(Location location, Location origin) : 
             this(location)
         {
             CalibrateUsingOrigin(origin);
@@ -36,7 +36,7 @@ namespace Solbeno.Compass.AugmentedReality
         /// latitude and longitude as flat x/y offsets. Due east gives pi/2, due west 3*pi/2;
         /// identical points return 0.
         /// </summary>
-        private double AngleFromCoordinate(GeoCoordinate first, GeoCoordinate second)
+        private double AngleFromCoordinate(Location first, Location second)
         {
             double longitudinalDifference = second.Longitude - first.Longitude;
             double latitudinalDifference  = second.Latitude  - first.Latitude;
@@ -54,7 +54,7 @@ namespace Solbeno.Compass.AugmentedReality
         /// <summary>
         /// Without a stored location the values stay unchanged.
         /// </summary>
-        public void CalibrateUsingOrigin(GeoCoordinate origin)
+        public void CalibrateUsingOrigin(Location origin)
         {
             if (m_geoLocation == null)
             {

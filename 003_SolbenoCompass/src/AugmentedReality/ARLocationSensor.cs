@@ -42,7 +42,7 @@ namespace Solbeno.Compass.AugmentedReality
     public void Start()
     {
       this.m_locationManager = (LocationManager) this.m_parentActivity.GetSystemService(Android.Content.Context.LocationService);
-      Location last = this.m_locationManager.GetLastKnownLocation(LocationManager.GpsProvider);
+      Android.Locations.Location last = this.m_locationManager.GetLastKnownLocation(LocationManager.GpsProvider);
       // This could be null if there is no last known location. A better way of doing this would be to listen for best-available 
       // last-known location of any provider, with a custom ILocationListener implementation.
       if (last != null)
@@ -68,7 +68,7 @@ namespace Solbeno.Compass.AugmentedReality
     public void OnLocationChanged(Android.Locations.Location location)
     {
       // Altitude is always passed as 0.
-      this.m_view.OnLocationChanged(new GeoCoordinate(location.Latitude, location.Longitude, 0.0));
+      this.m_view.OnLocationChanged(new Location(location.Latitude, location.Longitude, 0.0));
     }
 
     public void OnProviderDisabled(string provider) { }

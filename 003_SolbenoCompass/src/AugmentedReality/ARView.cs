@@ -26,8 +26,8 @@ namespace Solbeno.Compass.AugmentedReality
 		private bool m_bUpdating;
 		private double m_inclination;
 		private double m_azimuth;
-		private GeoCoordinate m_forcedLocation;
-		private GeoCoordinate m_currentLocation;
+		private Location m_forcedLocation;
+		private Location m_currentLocation;
 		private CameraView m_camera;
 		private bool m_bShowDebug;
 
@@ -36,12 +36,12 @@ namespace Solbeno.Compass.AugmentedReality
 			m_bShowDebug = bShowDebug;
 			m_pois = new List<ARPoi>();
 			m_locationSensors = new ARLocationSensor(owner, this);
-			m_currentLocation = new GeoCoordinate(0.0, 0.0, 0.0);
+			m_currentLocation = new Location(0.0, 0.0, 0.0);
 		}
 
 		public void AddPoiAtLocation(ComponentBase component, double latitude, double longitude, double altitude)
 		{
-			ARCoordinate ar_coordinate = new ARCoordinate(new GeoCoordinate(latitude, longitude, altitude));
+			ARCoordinate ar_coordinate = new ARCoordinate(new Location(latitude, longitude, altitude));
 			ARPoi poi = new ARPoi();
 			poi.Component = component;
 			poi.Coordinate = ar_coordinate;
@@ -55,7 +55,7 @@ namespace Solbeno.Compass.AugmentedReality
 
 		public void ForceLocation(double latitude, double longitude, double altitude)
 		{
-			m_forcedLocation = new GeoCoordinate(latitude, longitude, altitude);
+			m_forcedLocation = new Location(latitude, longitude, altitude);
 			this.OnLocationChanged(m_forcedLocation);
 		}
 
@@ -152,16 +152,16 @@ namespace Solbeno.Compass.AugmentedReality
 				debugGrid.ColumnCount = 2;
 				debugGrid.RowCount = 5;
 
-				debugGrid.AddComponent(0, 0, new Label("Latitude:", Label.eTextPosition.Left, Color.Black));
-				debugGrid.AddComponent(0, 1, m_lblLatitude = new Label("0.0", Label.eTextPosition.Left, Color.Black));
-				debugGrid.AddComponent(1, 0, new Label("Longitude:", Label.eTextPosition.Left, Color.Black));
-				debugGrid.AddComponent(1, 1, m_lblLongitude = new Label("0.0", Label.eTextPosition.Left, Color.Black));
-				debugGrid.AddComponent(2, 0, new Label("Altitude:", Label.eTextPosition.Left, Color.Black));
-				debugGrid.AddComponent(2, 1, m_lblLaltitude = new Label("0.0", Label.eTextPosition.Left, Color.Black));
-				debugGrid.AddComponent(3, 0, new Label("Azimuth:", Label.eTextPosition.Left, Color.Black));
-				debugGrid.AddComponent(3, 1, m_lblAzimuth = new Label("0.0", Label.eTextPosition.Left, Color.Black));
-				debugGrid.AddComponent(4, 0, new Label("Inclination:", Label.eTextPosition.Left, Color.Black));
-				debugGrid.AddComponent(4, 1, m_lblInclination = new Label("0.0", Label.eTextPosition.Left, Color.Black));
+				debugGrid.AddComponent(0, 0, new Label("Latitude:", Label.eTextPosition.MiddleLeft, Color.Black));
+				debugGrid.AddComponent(0, 1, m_lblLatitude = new Label("0.0", Label.eTextPosition.MiddleLeft, Color.Black));
+				debugGrid.AddComponent(1, 0, new Label("Longitude:", Label.eTextPosition.MiddleLeft, Color.Black));
+				debugGrid.AddComponent(1, 1, m_lblLongitude = new Label("0.0", Label.eTextPosition.MiddleLeft, Color.Black));
+				debugGrid.AddComponent(2, 0, new Label("Altitude:", Label.eTextPosition.MiddleLeft, Color.Black));
+				debugGrid.AddComponent(2, 1, m_lblLaltitude = new Label("0.0", Label.eTextPosition.MiddleLeft, Color.Black));
+				debugGrid.AddComponent(3, 0, new Label("Azimuth:", Label.eTextPosition.MiddleLeft, Color.Black));
+				debugGrid.AddComponent(3, 1, m_lblAzimuth = new Label("0.0", Label.eTextPosition.MiddleLeft, Color.Black));
+				debugGrid.AddComponent(4, 0, new Label("Inclination:", Label.eTextPosition.MiddleLeft, Color.Black));
+				debugGrid.AddComponent(4, 1, m_lblInclination = new Label("0.0", Label.eTextPosition.MiddleLeft, Color.Black));
 
 				debugGrid.Height = Measurement.FromPixels(100f);
 				debugGrid.SetBackgroundColor(Color.Bisque);
@@ -213,7 +213,7 @@ namespace Solbeno.Compass.AugmentedReality
 		/// A forced location overrides sensor fixes for calibration and display. Real fixes are
 		/// still kept in m_currentLocation. Forced fixes are recognised by reference.
 		/// </summary>
-		public void OnLocationChanged(GeoCoordinate location)
+		public void OnLocationChanged(Location location)
 		{
 			if (location != m_forcedLocation)
 			{

@@ -40,8 +40,8 @@ namespace Solbeno.Compass.Dialogs
             scroll.SetBackgroundColor(Color.White);
 
             // Create the header
-            Image lblBackgroundTexture = new Image("BackgroundTexture.png", Image.Scaling.StretchedToWidth);
-            Image lblHeader = new Image("BonusContentHeader.png", Image.Scaling.CropToFit);
+            Image lblBackgroundTexture = new Image("BackgroundTexture.png", Image.Scaling.Fill);
+            Image lblHeader = new Image("BonusContentHeader.png", Image.Scaling.FillSecondEdges);
             Grid headerGrid = new Grid(null, null, null);
             headerGrid.Width = Measurement.FromPixels(AppBase.Current.LayoutCurrentWidth);
             headerGrid.Height = Measurement.FromPixels(AppBase.Current.LayoutCurrentWidth * 176 / 640);

@@ -5,7 +5,6 @@ using System.Layout.Controls;
 using System.Layout.Panels;
 using System.Drawing;
 using Android.App;
-using PanoramaGL;
 using Solbeno.Compass.Dialogs.MainFragments;
 
 namespace Solbeno.Compass.Dialogs
@@ -67,7 +66,7 @@ namespace Solbeno.Compass.Dialogs
 
             // Created here so that OnLocationChanged can update it; it shows this placeholder
             // until the first fix arrives.
-            m_distance = new Label("Waiting for GPS location...", Label.eTextPosition.Center, LandmarksView.COLOR_TEXT_DISTANCE);
+            m_distance = new Label("Waiting for GPS location...", Label.eTextPosition.MiddleCenter, LandmarksView.COLOR_TEXT_DISTANCE);
             m_distance.Margin     = new Thickness(GetLayoutRelativeDesignHeight(PoiDetails.SECTION_PADDING_LEFT_RIGHT * 2, int.MaxValue), 0);           
             primaryScroll.AddComponent(m_distance);
 
@@ -76,7 +75,7 @@ namespace Solbeno.Compass.Dialogs
 
             PoiDetails.AddSection(sectionPanel, PoiDetails.SectionType.VerticalLayout, 
                                  "Already an icon", 
-                                 "EvnoRo is an iconic, landmark building on the London skyline, designed by Master Architect Renzo Piano. At a height of 309.6 m (1,016 ft), the tallest building in Western Europe, EvnoRo redefines London's skyline and will be a dynamic symbol of London, recognizable throughout the world.");
+                                 "EvnoRo is an iconic, landmark building on the London skyline, designed by Master Architect Renzo Piano. At a height of 309.6 m (1,016 ft), the tallest building in Western Europe, EvnoRo redefines London's skyline and will be a dynamic symbol of London, recognizable throughout the world.", false);
 
             primaryScroll.AddComponent(sectionPanel);
 
@@ -87,7 +86,7 @@ namespace Solbeno.Compass.Dialogs
 
             PoiDetails.AddSection(sectionPanel, PoiDetails.SectionType.VerticalLayout, 
                                  "The View", 
-                                 "The View is situated at the top of EvnoRo, and is almost twice the height of any other viewing platform in London. Prepare to embark on a multi-sensory journey to 244 m (800 ft) above of one of the greatest cities on earth.");
+                                 "The View is situated at the top of EvnoRo, and is almost twice the height of any other viewing platform in London. Prepare to embark on a multi-sensory journey to 244 m (800 ft) above of one of the greatest cities on earth.", false);
 
             primaryScroll.AddComponent(sectionPanel);
 
@@ -98,7 +97,7 @@ namespace Solbeno.Compass.Dialogs
             {
                 // First pass only measures: every fact is laid out at the row text width to find
                 // the tallest one, so all rows can share one height.
-                facts = new Label(m_topTenFacts[i], Label.eTextPosition.Center,Main.COLOR_TEXT);
+                facts = new Label(m_topTenFacts[i], Label.eTextPosition.MiddleCenter,Main.COLOR_TEXT);
                 // Available width is the panel width minus six side paddings and the 45-unit
                 // number column, matching the row layout below.
                 factsSize = facts.Measure(this.Panel.ActualWidth - GetLayoutRelativeDesignHeight(PoiDetails.SECTION_PADDING_LEFT_RIGHT, int.MaxValue) * 6 - GetLayoutRelativeDesignHeight(45, int.MaxValue), float.MaxValue);
@@ -114,8 +113,8 @@ namespace Solbeno.Compass.Dialogs
 
             for (int i = 0; i < m_topTenFacts.Count; ++i)
             {
-                numberLabel = new Label((i+1) + ".",  Label.eTextPosition.Center,Main.COLOR_TEXT, 0.0, Measurement.FromPixels(GetLayoutRelativeDesignHeight(45, int.MaxValue)));
-                factLabel   = new Label(m_topTenFacts[i], Label.eTextPosition.Center, Main.COLOR_TEXT);
+                numberLabel = new Label((i+1) + ".",  Label.eTextPosition.MiddleCenter,Main.COLOR_TEXT, 0.0, Measurement.FromPixels(GetLayoutRelativeDesignHeight(45, int.MaxValue)));
+                factLabel   = new Label(m_topTenFacts[i], Label.eTextPosition.MiddleCenter, Main.COLOR_TEXT);
                 // These 5-unit vertical margins are the same ones counted twice per row in the
                 // grid height above.
                 factLabel.Margin = new Thickness(0, GetLayoutRelativeDesignHeight(5, int.MaxValue));
@@ -134,7 +133,7 @@ namespace Solbeno.Compass.Dialogs
             sectionPanel = new DockPanel();
             sectionPanel.Margin = new Thickness(GetLayoutRelativeDesignHeight(PoiDetails.SECTION_PADDING_LEFT_RIGHT, int.MaxValue), 0);
 
-            PoiDetails.AddSection(sectionPanel, PoiDetails.SectionType.VerticalLayout, "EvnoRo Top Ten Facts");
+            PoiDetails.AddSection(sectionPanel, PoiDetails.SectionType.VerticalLayout, "EvnoRo Top Ten Facts", null, false);
 
             // Copying the section's side margins onto the grid indents the table the same as the
             // section title.

@@ -62,7 +62,7 @@ namespace Solbeno.Compass.Dialogs
             SizeF       buttonBarSize;
             DockPanel   footerButtonSelectedTextPanel;
 
-            backgroundImage         = new Image("BackgroundTexture.png", Image.Scaling.FillWidth);
+            backgroundImage         = new Image("BackgroundTexture.png", Image.Scaling.FillSecondEdges);
             backgroundGradientImage = new Image("MainFooterBackgroundGradient.png");
             // Both footer images start 10 units down; this offset is subtracted from the
             // container's bottom margin below.
@@ -91,13 +91,13 @@ namespace Solbeno.Compass.Dialogs
 
                 viewButton.BackgroundSelectedImageComponent         = new Image(null, Image.Scaling.Fill);
                 viewButton.BackgroundActiveImageComponent           = new Image();
-                viewButton.TextLabelComponent                       = new Label(viewButton.Text, Label.eTextPosition.Bottom, viewButton.NormalTextColor);
+                viewButton.TextLabelComponent                       = new Label(viewButton.Text, Label.eTextPosition.BottomCenter, viewButton.NormalTextColor);
 
                 m_viewButtons[(ViewType)i] = viewButton;
 
                 footerButtonSelectedTextPanel = new DockPanel();
                 footerButtonSelectedTextPanel.Margin.Top = backgroundImage.Margin.Top;
-                footerButtonSelectedTextPanel.VerticalAlignment = ComponentBase.eVerticalAlignment.Middle;
+                footerButtonSelectedTextPanel.VerticalAlignment = ComponentBase.eVerticalAlignment.Center;
                 footerButtonSelectedTextPanel.AddEdgeComponent(DockPanel.Position.Top, viewButton.TextLabelComponent);                
 
                 viewButtonGrid = new Grid();
@@ -173,12 +173,12 @@ namespace Solbeno.Compass.Dialogs
 
                 switch (touchEvent)
                 {
-                    case TouchEvent.Press:
-                    // Press and gesture highlight an inactive button; hold resets it. The active
+                    case TouchEvent.Down:
+                    // Down and Enter highlight an inactive button; Leave resets it. The active
                     // button keeps its colour.
-                    case TouchEvent.Gesture: if (viewButton.Id != m_currentView) viewButton.TextLabelComponent.SetTextColor(viewButton.SelectedTextColor); break;
+                    case TouchEvent.Enter: if (viewButton.Id != m_currentView) viewButton.TextLabelComponent.SetTextColor(viewButton.SelectedTextColor); break;
                     case TouchEvent.Click:   SelectView(viewButton.Id); break;
-                    case TouchEvent.Hold:    if (viewButton.Id != m_currentView) viewButton.TextLabelComponent.SetTextColor(viewButton.NormalTextColor); break;
+                    case TouchEvent.Leave:    if (viewButton.Id != m_currentView) viewButton.TextLabelComponent.SetTextColor(viewButton.NormalTextColor); break;
                 }
             }
         }

@@ -2,7 +2,6 @@ using System.Drawing;
 using Android.Content;
 using System.Layout;
 using System.Layout.Controls;
-using System.Layout.Controls.Models;
 using System.Layout.Panels;
 using Java.Lang;
 using System;
@@ -79,16 +78,16 @@ namespace Solbeno.Compass.Dialogs
         /// </summary>
         public static ComponentBase CreateImageWithTextureBackground(string file, string textTextureBackgroundFile)
         {
-            Image image = new Image(file, Image.Scaling.FitHeight);
+            Image image = new Image(file, Image.Scaling.FillFirstEdges);
             image.Margin = new Thickness(GetLayoutRelativeDesignHeight(2, int.MaxValue));
             Grid backgroundImage = new Grid();
             backgroundImage.Margin = new Thickness(GetLayoutRelativeDesignHeight(20, int.MaxValue));
-            backgroundImage.AddComponent(0, 0, new Image("GradientBackground.png", Image.Scaling.Stretch));
+            backgroundImage.AddComponent(0, 0, new Image("GradientBackground.png", Image.Scaling.Fill));
             backgroundImage.AddComponent(0, 0, image);
             Grid result = new Grid();
             if (textTextureBackgroundFile != null)
             {
-                result.AddComponent(0, 0, new Image(textTextureBackgroundFile, Image.Scaling.Tile));
+                result.AddComponent(0, 0, new Image(textTextureBackgroundFile, Image.Scaling.Tiled));
             }
             result.AddComponent(0, 0, backgroundImage);
             return result;
@@ -138,11 +137,11 @@ namespace Solbeno.Compass.Dialogs
                 navigationButtonInfo.ActiveTextColor = Main.COLOR_BUTTON_TEXT_ACTIVE;
                 navigationButtonInfo.SelectedTextColor = Main.COLOR_BUTTON_TEXT_SELECTED;
                 navigationButtonInfo.NormalTextColor = Main.COLOR_BUTTON_TEXT_NORMAL;
-                navigationButtonInfo.IconComponent = new Image(null, Image.Scaling.FitHeight, -1, -1, null,
+                navigationButtonInfo.IconComponent = new Image(null, Image.Scaling.FillFirstEdges, -1, -1, null,
                                                                                                 Measurement.FromPercentHeight(Main.HEADER_BUTTON_ICON_HEIGHT_PERCENTAGE),
                                                                                                 null, null); 
                 navigationButtonInfo.IconComponent.Margin = new Thickness(GetLayoutRelativeDesignHeight(Main.BUTTON_ICON_MARGINS, int.MaxValue), 0);
-                navigationButtonInfo.TextLabelComponent = new Label("", Label.eTextPosition.Center, navigationButtonInfo.NormalTextColor, 0);
+                navigationButtonInfo.TextLabelComponent = new Label("", Label.eTextPosition.MiddleCenter, navigationButtonInfo.NormalTextColor, 0);
                 navigationButtonInfo.TextLabelComponent.HorizontalAlignment = ComponentBase.eHorizontalAlignment.Center;
                 navigationButtonInfo.TextLabelComponent.Margin = new Thickness(GetLayoutRelativeDesignHeight(Main.BUTTON_ICON_MARGINS, int.MaxValue), 0);
 
@@ -184,7 +183,7 @@ namespace Solbeno.Compass.Dialogs
                 DockPanel buttonPanel = new DockPanel();
                 if (position == DockPanel.Position.Left)
                 {
-                    navigationButtonInfo.TextLabelComponent.SetTextPosition(Label.eTextPosition.Right);
+                    navigationButtonInfo.TextLabelComponent.SetTextPosition(Label.eTextPosition.MiddleRight);
                     // The margin between icon and text is kept on one side only: the icon side for
                     // a left button, which mirrors the right button below.
                     navigationButtonInfo.TextLabelComponent.Margin.Left = 0;
@@ -193,7 +192,7 @@ namespace Solbeno.Compass.Dialogs
                 }
                 else
                 {
-                    navigationButtonInfo.TextLabelComponent.SetTextPosition(Label.eTextPosition.Left);
+                    navigationButtonInfo.TextLabelComponent.SetTextPosition(Label.eTextPosition.MiddleLeft);
                     navigationButtonInfo.TextLabelComponent.Margin.Right = 0;
                     buttonPanel.AddEdgeComponent(DockPanel.Position.Right, navigationButtonInfo.IconComponent);
                     buttonPanel.AddEdgeComponent(DockPanel.Position.Right, navigationButtonInfo.TextLabelComponent);
@@ -205,7 +204,7 @@ namespace Solbeno.Compass.Dialogs
                 headerPanel.AddEdgeComponent(position, buttonPanel);
             }
 
-            m_lblTitle = new Label(m_title, Label.eTextPosition.Center, Main.COLOR_BUTTON_TEXT_SELECTED, 0);
+            m_lblTitle = new Label(m_title, Label.eTextPosition.MiddleCenter, Main.COLOR_BUTTON_TEXT_SELECTED, 0);
             headerPanel.SetCenterComponent(m_lblTitle);
 
             Grid contentGrid = new Grid();
@@ -231,14 +230,14 @@ namespace Solbeno.Compass.Dialogs
                 var navigationButtonInfo = (NavigationButtonInfo)component.Tag;
                 switch (touchEvent)
                 {
-                    case System.Layout.Dialog.TouchEvent.DOWN:
-                    case System.Layout.Dialog.TouchEvent.MOVE:
+                    case System.Layout.Dialog.TouchEvent.Down:
+                    case System.Layout.Dialog.TouchEvent.Enter:
                         DrawNavigationButtonState(navigationButtonInfo, NavigationButtonState.Selected);
                         break;
-                    case System.Layout.Dialog.TouchEvent.CANCEL:
-                    case System.Layout.Dialog.TouchEvent.UP:
-                        // CANCEL only redraws. The click action runs on UP alone.
-                        if (touchEvent == System.Layout.Dialog.TouchEvent.UP)
+                    case System.Layout.Dialog.TouchEvent.Leave:
+                    case System.Layout.Dialog.TouchEvent.Click:
+                        // Leave only redraws. The click action runs on Click alone.
+                        if (touchEvent == System.Layout.Dialog.TouchEvent.Click)
                         {
                             switch (navigationButtonInfo.Id)
                             {

@@ -58,13 +58,13 @@ namespace Solbeno.Compass.Dialogs
 			Scroll scroll = new Scroll(Scroll.Orientation.Vertical);
 			scroll.SetBackgroundColor(Color.White);
 			scroll.SetBounceEnabled(false);
-			Image panoramaImage = new Image(historicalPanorama.Image, Image.Scaling.MaintainAspectRatioToFit);
+			Image panoramaImage = new Image(historicalPanorama.Image, Image.Scaling.FillFirstEdges);
 			panoramaImage.SetBackgroundColor(Color.Black);
 			panoramaImage.Margin = new Thickness((float)GetLayoutRelativeDesignHeight(2, int.MaxValue));
-			Image panoramaBackground = new Image("BackgroundTexture.png", Image.Scaling.CenterCrop);
+			Image panoramaBackground = new Image("BackgroundTexture.png", Image.Scaling.FillSecondEdges);
 			
 			Grid panoramaGrid = new Grid();
-			Image panoramaBorder = new Image("GradientBackground.png", Image.Scaling.Stretch);
+			Image panoramaBorder = new Image("GradientBackground.png", Image.Scaling.Fill);
 			Grid panoramaBorderGrid = new Grid();
 			panoramaBorderGrid.AddComponent(0, 0, panoramaBorder);
 			panoramaBorderGrid.AddComponent(0, 0, panoramaImage);
@@ -115,7 +115,7 @@ namespace Solbeno.Compass.Dialogs
 			bool bLocked = App.ContentLocked ? historicalPanorama.Locked : false;
 			if (bLocked)
 			{
-				DialogBase.ShowMessageBox(owner, parent, "Bonus Content", "Visit The View from EvnoRo and connect to our Wi-Fi network to unlock more content", "Close");
+				DialogBase.ShowMessageBox(owner, parent, "Bonus Content", "Visit The View from EvnoRo and connect to our Wi-Fi network to unlock more content", "Close", null);
 				return;
 			}
 			

@@ -41,7 +41,7 @@ namespace Solbeno.Compass.Dialogs
 
 		protected override void InitDialogBody(Grid bodyGrid, object state)
 		{
-			var map = new Image("HistoricalMap.jpg", Image.Scaling.Proportional);
+			var map = new Image("HistoricalMap.jpg", Image.Scaling.FillFirstEdges);
 			var mapGrid = new Grid();
 			mapGrid.AddComponent(0, 0, map);
 			var scrollView = new Scroll(Scroll.Orientation.Horizontal);
@@ -52,7 +52,7 @@ namespace Solbeno.Compass.Dialogs
 			// 2048 reference on a 1024-pixel body gives 0.5, so a pin at X 600 lands at 300.
 			float scale = bodyGrid.ActualWidth / m_config.BackgroundRefWidth;
 
-			Image timebarImg = new Image("HistoricalTimeBar.png", Image.Scaling.Proportional);
+			Image timebarImg = new Image("HistoricalTimeBar.png", Image.Scaling.FillFirstEdges);
 
 			m_timebar = new Grid();
 			m_timebar.Margin = new Thickness(Dialog.GetLayoutRelativeDesignWidth(44), Dialog.GetLayoutRelativeDesignWidth(44), Dialog.GetLayoutRelativeDesignWidth(44), 0);
@@ -66,7 +66,7 @@ namespace Solbeno.Compass.Dialogs
 			m_timebarRadio = new Grid(Measurement.FromPixels(m_config.TimebarRadioRefWidth * timebarScale), Measurement.FromPixels(m_config.TimebarRadioRefHeight * timebarScale));
 			m_timebarRadio.HorizontalAlignment = ComponentBase.eHorizontalAlignment.Left;
 			m_timebarRadio.VerticalAlignment = ComponentBase.eVerticalAlignment.Top;
-			m_timebarRadio.AddComponent(0, 0, new Image("HistoricalTimeBarRadio.png", Image.Scaling.Pixel));
+			m_timebarRadio.AddComponent(0, 0, new Image("HistoricalTimeBarRadio.png", Image.Scaling.None));
 			m_timebar.AddComponent(0, 0, m_timebarRadio);
 
 			foreach (var p in m_config.Periods)
@@ -102,8 +102,8 @@ namespace Solbeno.Compass.Dialogs
 					// The pin tags itself so the shared touch handler can recover it from the
 					// component.
 					pin.Tag = pin;
-					pin.Normal = new Image("HistoricalViewPinNormal.png", Image.Scaling.Pixel);
-					pin.Selected = new Image("HistoricalViewPinSelected.png", Image.Scaling.Pixel);
+					pin.Normal = new Image("HistoricalViewPinNormal.png", Image.Scaling.None);
+					pin.Selected = new Image("HistoricalViewPinSelected.png", Image.Scaling.None);
 					// Both state images start hidden and the visible one is chosen on selection;
 					// OnTouchEvent treats a visible Normal image as "pin is clickable".
 					pin.Normal.Visible = pin.Selected.Visible = false;
@@ -125,11 +125,11 @@ namespace Solbeno.Compass.Dialogs
 			bodyGrid.AddComponent(0, 0, m_timebar);
 
 			string copyright = "© Harbourline Maps Ltd.";
-			var label = new Label(copyright, Label.eTextPosition.Right, Color.FromArgb(220, 220, 220));
+			var label = new Label(copyright, Label.eTextPosition.MiddleRight, Color.FromArgb(220, 220, 220));
 			label.VerticalAlignment = ComponentBase.eVerticalAlignment.Bottom;
 			label.HorizontalAlignment = ComponentBase.eHorizontalAlignment.Right;
 			label.Margin.Bottom = label.Margin.Right = Dialog.GetLayoutRelativeDesignHeight(22);
-			var labelShade = new Label(copyright, Label.eTextPosition.Right, Color.Black);
+			var labelShade = new Label(copyright, Label.eTextPosition.MiddleRight, Color.Black);
 			labelShade.VerticalAlignment = ComponentBase.eVerticalAlignment.Bottom;
 			labelShade.HorizontalAlignment = ComponentBase.eHorizontalAlignment.Right;
 			// The shade sits one pixel further from the corner than the label, giving a drop
@@ -296,16 +296,16 @@ namespace Solbeno.Compass.Dialogs
 				var center = new DockPanel();
 				center.Margin.Left = center.Margin.Right = Dialog.GetLayoutRelativeDesignHeight(18);
 				dock.SetCenterComponent(center);
-				m_panoramaPopupLabel = new Label(string.Empty, Label.eTextPosition.VCenter, Color.White);
+				m_panoramaPopupLabel = new Label(string.Empty, Label.eTextPosition.MiddleCenter, Color.White);
 				center.AddEdgeComponent(DockPanel.Position.Top, m_panoramaPopupLabel);
-				m_panoramaPopupDate = new Label(string.Empty, Label.eTextPosition.VCenter, LandmarksView.COLOR_TEXT_DISTANCE);
+				m_panoramaPopupDate = new Label(string.Empty, Label.eTextPosition.MiddleCenter, LandmarksView.COLOR_TEXT_DISTANCE);
 				center.AddEdgeComponent(DockPanel.Position.Top, m_panoramaPopupDate);
 				var rightGrid = new Grid();
 				rightGrid.Width = Measurement.FromPixels(Dialog.GetLayoutRelativeDesignHeight(25));
 				dock.AddEdgeComponent(DockPanel.Position.Right, rightGrid);
-				m_panoramaPopupArrow = new Image("ArrowRightActive.png", Image.Scaling.Proportional);
+				m_panoramaPopupArrow = new Image("ArrowRightActive.png", Image.Scaling.FillFirstEdges);
 				rightGrid.AddComponent(0, 0, m_panoramaPopupArrow);
-				m_panoramaPopupLock = new Image("LockActive.png", Image.Scaling.Proportional);
+				m_panoramaPopupLock = new Image("LockActive.png", Image.Scaling.FillFirstEdges);
 				rightGrid.AddComponent(0, 0, m_panoramaPopupLock);
 				m_panoramaPopup = new MenuBase(this, null, MenuBase.Position.Bottom, layout, new Thickness(Dialog.GetLayoutRelativeDesignHeight(18)), Dialog.GetLayoutRelativeDesignHeight(18), () =>
 					{

@@ -12,7 +12,7 @@ namespace Solbeno.Compass.Dialogs
 	/// Start screen: a title bar, a four-row menu and a bonus content image that is only shown
 	/// while content is locked.
 	/// </summary>
-	[Android.App.Activity(ScreenOrientation = ScreenOrientation.Portrait)]
+	[Android.App.Activity(MainLauncher = true, ScreenOrientation = ScreenOrientation.Portrait)]
 	public class Home : DialogBase
 	{
 		private static Color TOP_TITLE_TEXT_COLOR_NORMAL = Color.White;
@@ -75,10 +75,10 @@ namespace Solbeno.Compass.Dialogs
 
 				switch (touchEvent)
 				{
-					// Down and Move show the pressed style; Up and Hovering restore the normal
-					// one, and only Up opens a screen.
+					// Down and Enter show the pressed style; Click and Leave restore the normal
+					// one, and only Click opens a screen.
 					case TouchEvent.Down:
-					case TouchEvent.Move:
+					case TouchEvent.Enter:
 					{
 						menuButtonInfo.BackgroundComponent.SetBackgroundColor(menuButtonInfo.SelectedBackgroundColor);
 						if (menuButtonInfo.ArrowImageComponent != null)
@@ -88,8 +88,8 @@ namespace Solbeno.Compass.Dialogs
 					}
 					break;
 
-					case TouchEvent.Up:
-					case TouchEvent.Hovering:
+					case TouchEvent.Click:
+					case TouchEvent.Leave:
 					{
 						menuButtonInfo = (MenuButtonInfo)component.Tag;
 						menuButtonInfo.BackgroundComponent.SetBackgroundColor(menuButtonInfo.NormalBackgroundColor);
@@ -98,8 +98,8 @@ namespace Solbeno.Compass.Dialogs
 							menuButtonInfo.ArrowImageComponent.SetImage(menuButtonInfo.NormalArrowFile);
 						}
 						
-						// Hovering restores the look without navigating.
-						if (touchEvent == TouchEvent.Up)
+						// Leave restores the look without navigating.
+						if (touchEvent == TouchEvent.Click)
 						{
 							switch (menuButtonInfo.Id)
 							{
@@ -129,7 +129,7 @@ namespace Solbeno.Compass.Dialogs
 					break;
 				}
 			}
-			else if (touchEvent == TouchEvent.Up && component.Tag is int && (int)component.Tag == BUTTON_BONUS_CONTENT_ID)
+			else if (touchEvent == TouchEvent.Click && component.Tag is int && (int)component.Tag == BUTTON_BONUS_CONTENT_ID)
 			{
 				StartDialog(typeof(BonusContent));
 			}
@@ -139,16 +139,16 @@ namespace Solbeno.Compass.Dialogs
 		{
 			base.OnInitDialog(mainGrid, parameters);
 
-			m_topTitle = new Label("The View from EvnoRo", Label.eTextPosition.bottom, App.UserIsInBuilding ? TOP_TITLE_TEXT_COLOR_USER_IS_IN_BUILDING : TOP_TITLE_TEXT_COLOR_NORMAL, 20);
+			m_topTitle = new Label("The View from EvnoRo", Label.eTextPosition.BottomCenter, App.UserIsInBuilding ? TOP_TITLE_TEXT_COLOR_USER_IS_IN_BUILDING : TOP_TITLE_TEXT_COLOR_NORMAL, 20);
 			m_topTitle.Height = GetLayoutRelativeDesignHeightMeasurement(88);
 			m_topTitle.SetBackgroundColor(Color.FromArgb(204, 0, 0, 0));
 
-			m_bonusContentImage = new Image("BonusContent.png", Image.Scaling.fillCenter);
+			m_bonusContentImage = new Image("BonusContent.png", Image.Scaling.FillSecondEdges);
 			m_bonusContentImage.Height = GetLayoutRelativeDesignHeightMeasurement(186);
 			// Image aspect 186:136
 			m_bonusContentImage.Width = Measurement.FromPixels(m_bonusContentImage.Height.GetPixels() * 136.0F / 186.0F);
-			m_bonusContentImage.HorizontalAlignment = ComponentBase.eHorizontalAlignment.right;
-			m_bonusContentImage.VerticalAlignment = ComponentBase.eVerticalAlignment.center;
+			m_bonusContentImage.HorizontalAlignment = ComponentBase.eHorizontalAlignment.Right;
+			m_bonusContentImage.VerticalAlignment = ComponentBase.eVerticalAlignment.Center;
 			m_bonusContentImage.Margin.Right = GetLayoutRelativeDesignWidth(58);
 			// Pulls the bonus image up so it overlaps the title bar by 14 design units.
 			m_bonusContentImage.Margin.Top = m_topTitle.Height.GetPixels() - GetLayoutRelativeDesignHeight(14);
@@ -214,8 +214,8 @@ namespace Solbeno.Compass.Dialogs
 
 				DockPanel rootDockPanel = new DockPanel(null, null, null, null);
 
-				Image iconImage = new Image(iconFile, Image.Scaling.fillCenter);
-				iconImage.VerticalAlignment = ComponentBase.eVerticalAlignment.fill;
+				Image iconImage = new Image(iconFile, Image.Scaling.FillSecondEdges);
+				iconImage.VerticalAlignment = ComponentBase.eVerticalAlignment.Stretch;
 				iconImage.Height = GetLayoutRelativeDesignHeightMeasurement(110);
 				// Image aspect 110:60
 				iconImage.Width = Measurement.FromPixels(iconImage.Height.GetPixels() * 60.0F / 110.0F);
@@ -223,16 +223,16 @@ namespace Solbeno.Compass.Dialogs
 				rootDockPanel.Padding.Right = GetLayoutRelativeDesignWidth(26);
 				rootDockPanel.AddEdgeComponent(DockPanel.Position.Left, iconImage);
 
-				Image arrowImageComponent = new Image(menuButtonInfo.NormalArrowFile, Image.Scaling.fillCenter);
-				arrowImageComponent.VerticalAlignment = ComponentBase.eVerticalAlignment.fill;
+				Image arrowImageComponent = new Image(menuButtonInfo.NormalArrowFile, Image.Scaling.FillSecondEdges);
+				arrowImageComponent.VerticalAlignment = ComponentBase.eVerticalAlignment.Stretch;
 				arrowImageComponent.Height = GetLayoutRelativeDesignWidthMeasurement(32);
 				arrowImageComponent.Width = arrowImageComponent.Height;
 
 				DockPanel labelsDockPanel = new DockPanel(null, null, null, null);
 				labelsDockPanel.Margin.Left = GetLayoutRelativeDesignWidth(20);
-				labelsDockPanel.VerticalAlignment = ComponentBase.eVerticalAlignment.fill;
-				labelsDockPanel.AddEdgeComponent(DockPanel.Position.Top, new Label(text, Label.eTextPosition.right, Color.White, 20));
-				labelsDockPanel.AddEdgeComponent(DockPanel.Position.Top, new Label(description, Label.eTextPosition.left, Color.White, 0));
+				labelsDockPanel.VerticalAlignment = ComponentBase.eVerticalAlignment.Stretch;
+				labelsDockPanel.AddEdgeComponent(DockPanel.Position.Top, new Label(text, Label.eTextPosition.MiddleRight, Color.White, 20));
+				labelsDockPanel.AddEdgeComponent(DockPanel.Position.Top, new Label(description, Label.eTextPosition.MiddleLeft, Color.White, 0));
 
 				rootDockPanel.AddEdgeComponent(DockPanel.Position.Left, labelsDockPanel);
 
@@ -261,7 +261,7 @@ namespace Solbeno.Compass.Dialogs
 
 				if (buttonId == (int)Buttons.Discover)
 				{
-					m_buyTicketsImage = new Image("BuyTickets.png", Image.Scaling.center);
+					m_buyTicketsImage = new Image("BuyTickets.png", Image.Scaling.None);
 					// This height is temporary; it is replaced below after the width is set to
 					// match the bonus image.
 					m_buyTicketsImage.Height = GetLayoutRelativeDesignHeightMeasurement(140);
@@ -269,7 +269,7 @@ namespace Solbeno.Compass.Dialogs
 					// Keeps the picture's own aspect ratio at the new width; e.g. a 100 px wide,
 					// 50 px tall picture set to 136 px wide gets 68 px tall.
 					m_buyTicketsImage.Height = Measurement.FromPixels(m_buyTicketsImage.Width.GetPixels() * m_buyTicketsImage.Size.Height / m_buyTicketsImage.Size.Width);
-					m_buyTicketsImage.HorizontalAlignment = ComponentBase.eHorizontalAlignment.center;
+					m_buyTicketsImage.HorizontalAlignment = ComponentBase.eHorizontalAlignment.Center;
 					rootDockPanel.AddEdgeComponent(DockPanel.Position.Right, m_buyTicketsImage);
 				}
 			}
@@ -279,7 +279,7 @@ namespace Solbeno.Compass.Dialogs
 			dockPanel.SetCenterComponent(menuGrid);
 
 			// Background, menu and bonus image share cell 0,0; the later ones are drawn on top.
-			mainGrid.AddComponent(0, 0, new Image("HomeBackground.jpg", Image.Scaling.fillCenter));
+			mainGrid.AddComponent(0, 0, new Image("HomeBackground.jpg", Image.Scaling.FillSecondEdges));
 			mainGrid.AddComponent(0, 0, dockPanel);
 			mainGrid.AddComponent(0, 0, m_bonusContentImage);
 

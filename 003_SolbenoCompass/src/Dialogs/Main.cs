@@ -29,6 +29,7 @@ namespace Solbeno.Compass.Dialogs
 			Top10,
 			Favorites,
 			Search,
+			NoFilter = 999999,
 		};
 
 		public static Color HEADER_BACKGROUND_COLOR = Color.FromArgb( 29, 32, 46 );
@@ -149,7 +150,7 @@ namespace Solbeno.Compass.Dialogs
 			if ( m_filterMenu != null && m_filterMenu.Visible )
 			{
 				// Close menu container
-				m_filterMenu.HideWithSlidingAnimation( ComponentBase.ScreenPosition.Up, 300, () =>
+				m_filterMenu.HideWithSlidingAnimation( ComponentBase.ScreenPosition.Top, 300, () =>
 				{
 					// The container, and with it the overlay, is hidden only once the slide has
 					// finished, so the menu stays visible while it animates out.
@@ -220,7 +221,7 @@ namespace Solbeno.Compass.Dialogs
 			int i;
 
 			// Create background
-			Image backgroundImage = new Image( "BackgroundTexture.png", Image.Scaling.Repeat );
+			Image backgroundImage = new Image( "BackgroundTexture.png", Image.Scaling.Tiled );
 
 
 			//
@@ -228,7 +229,7 @@ namespace Solbeno.Compass.Dialogs
 			//
 
 			// Create background for buttons
-			Image footerBackground = new Image( "MainFooterBackgroundGradient.png", Image.Scaling.Resize );
+			Image footerBackground = new Image( "MainFooterBackgroundGradient.png", Image.Scaling.Fill );
 			// The 10 design units are an overlap: the footer grid is FOOTER_HEIGHT + 10 high, and
 			// the top 10 are left without background so the footer can overlap the content above.
 			backgroundImage.Margin.Top = footerBackground.Margin.Top = GetLayoutRelativeDesignHeight( 10 );
@@ -299,11 +300,11 @@ namespace Solbeno.Compass.Dialogs
 
 					default: viewInfo.Text = "Unknown"; break; // just in case ...
 				}
-				viewInfo.BackgroundSelectedImageComponent = new Image( null, Image.Scaling.Loose );
-				viewInfo.BackgroundActiveImageComponent = new Image( null, Image.Scaling.Resize );
+				viewInfo.BackgroundSelectedImageComponent = new Image( null, Image.Scaling.FillFirstEdges );
+				viewInfo.BackgroundActiveImageComponent = new Image( null, Image.Scaling.Fill );
 				viewInfo.TextLabelComponent = new Label( viewInfo.Text, Label.eTextPosition.BottomCenter,
 					viewInfo.NormalTextColor );
-				viewInfo.IconComponent = new Image( viewInfo.NormalImageFile, Image.Scaling.Loose,
+				viewInfo.IconComponent = new Image( viewInfo.NormalImageFile, Image.Scaling.FillFirstEdges,
 					heightMeasurement: Measurement.FromPercentHeight( FOOTER_BUTTON_ICON_HEIGHT_PERCENTAGE ) );
 				m_viewButtons[view] = viewInfo;
 
@@ -371,10 +372,10 @@ namespace Solbeno.Compass.Dialogs
 
 					default: buttonText = ""; buttonPosition = DockPanel.Position.Left; break; // just in case ...
 				}
-				buttonInfo.IconComponent = new Image( buttonInfo.NormalImageFile, Image.Scaling.Loose,
+				buttonInfo.IconComponent = new Image( buttonInfo.NormalImageFile, Image.Scaling.FillFirstEdges,
 					heightMeasurement: Measurement.FromPercentHeight( HEADER_BUTTON_ICON_HEIGHT_PERCENTAGE ) );
 				buttonInfo.IconComponent.Margin = new Thickness( GetLayoutRelativeDesignHeight( BUTTON_ICON_MARGINS ), 0 );
-				buttonInfo.TextLabelComponent = new Label( buttonText, Label.eTextPosition.Center,
+				buttonInfo.TextLabelComponent = new Label( buttonText, Label.eTextPosition.MiddleCenter,
 					buttonInfo.NormalTextColor );
 				buttonInfo.TextLabelComponent.HorizontalAlignment = ComponentBase.eHorizontalAlignment.Center;
 				buttonInfo.TextLabelComponent.MaxWidth = GetLayoutRelativeDesignWidthMeasurement( 107 );
@@ -385,7 +386,7 @@ namespace Solbeno.Compass.Dialogs
 				if ( buttonPosition == DockPanel.Position.Left )
 				{
 					// Invert layout for left things
-					buttonInfo.TextLabelComponent.SetTextPosition( Label.eTextPosition.LeftCenter );
+					buttonInfo.TextLabelComponent.SetTextPosition( Label.eTextPosition.MiddleLeft );
 					buttonInfo.TextLabelComponent.Margin.Left = 0;
 					currentContainer.AddEdgeComponent( DockPanel.Position.Left, buttonInfo.IconComponent );
 					currentContainer.AddEdgeComponent( DockPanel.Position.Left, buttonInfo.TextLabelComponent );
@@ -393,7 +394,7 @@ namespace Solbeno.Compass.Dialogs
 				else
 				{
 					// Default layout for other basically right things
-					buttonInfo.TextLabelComponent.SetTextPosition( Label.eTextPosition.RightCenter );
+					buttonInfo.TextLabelComponent.SetTextPosition( Label.eTextPosition.MiddleRight );
 					buttonInfo.TextLabelComponent.Margin.Right = 0;
 					currentContainer.AddEdgeComponent( DockPanel.Position.Right, buttonInfo.IconComponent );
 					currentContainer.AddEdgeComponent( DockPanel.Position.Right, buttonInfo.TextLabelComponent );
@@ -408,17 +409,17 @@ namespace Solbeno.Compass.Dialogs
 
 
 			// Create selectable view button
-			Image selectedQuadImage = new Image( "MainHeaderButtonSelectedBackground.png", Image.Scaling.Resize );
-			m_selectedFilterIconComponent = new Image( null, Image.Scaling.Loose );
+			Image selectedQuadImage = new Image( "MainHeaderButtonSelectedBackground.png", Image.Scaling.Fill );
+			m_selectedFilterIconComponent = new Image( null, Image.Scaling.FillFirstEdges );
 			// The tag is a throwaway object; any non-null value keeps the touch handler's Tag type
 			// checks from matching this image as a button.
 			m_selectedFilterIconComponent.Tag = new Grid(); // ID
 			m_selectedFilterIconComponent.Width = Measurement.FromPercentHeight( HEADER_BUTTON_ICON_HEIGHT_PERCENTAGE );
 			m_selectedFilterIconComponent.Margin.Left = Measurement.GetMeasuredPixelsFromMilimeters( 2, Measurement.Axis2D.X );
-			m_selectedFilterLabelComponent = new Label( string.Empty, Label.eTextPosition.LeftCenter,
+			m_selectedFilterLabelComponent = new Label( string.Empty, Label.eTextPosition.MiddleLeft,
 				COLOR_BUTTON_TEXT_ACTIVE );
 			m_selectedFilterLabelComponent.Margin.Left = Measurement.GetMeasuredPixelsFromMilimeters( 2, Measurement.Axis2D.X );
-			Image arrowImage = new Image( "ArrowDownActive.png", Image.Scaling.Loose,
+			Image arrowImage = new Image( "ArrowDownActive.png", Image.Scaling.FillFirstEdges,
 				heightMeasurement: Measurement.FromPercentHeight( HEADER_BUTTON_ICON_HEIGHT_PERCENTAGE ) );
 			arrowImage.Margin.Right = m_selectedFilterIconComponent.Margin.Left;
 			m_headerSelectedFilterComponent = new DockPanel();
@@ -538,7 +539,7 @@ namespace Solbeno.Compass.Dialogs
 			base.OnTouchEvent( touchEvent, component );
 
 			// Perform actions
-			if ( component == m_headerSelectedFilterComponent && touchEvent == TouchEvent.Clicked )
+			if ( component == m_headerSelectedFilterComponent && touchEvent == TouchEvent.Click )
 			{
 				// Open/close filter menu
 				if ( m_filterMenu != null && m_filterMenu.Visible )
@@ -550,7 +551,7 @@ namespace Solbeno.Compass.Dialogs
 					ShowFilterMenu();
 				}
 			}
-			else if ( component == m_filterMenuOverlay && touchEvent == TouchEvent.Clicked )
+			else if ( component == m_filterMenuOverlay && touchEvent == TouchEvent.Click )
 			{
 				// Hide filter menu
 				HideFilterMenu();
@@ -564,8 +565,8 @@ namespace Solbeno.Compass.Dialogs
 				// ones.
 				switch ( touchEvent )
 				{
-					case TouchEvent.TouchDown:
-					case TouchEvent.Moved:
+					case TouchEvent.Down:
+					case TouchEvent.Enter:
 						if ( buttonInfo.Id != m_currentFilter )
 						{
 							// Highlight background and text
@@ -574,12 +575,12 @@ namespace Solbeno.Compass.Dialogs
 						}
 						break;
 
-					case TouchEvent.Clicked:
+					case TouchEvent.Click:
 						// Select filter
 						SelectFilter( buttonInfo.Id );
 						break;
 
-					case TouchEvent.TouchUp:
+					case TouchEvent.Leave:
 						if ( buttonInfo.Id != m_currentFilter )
 						{
 							// Restore normal background and text
@@ -595,8 +596,8 @@ namespace Solbeno.Compass.Dialogs
 				ViewButtonInfo buttonInfo = (ViewButtonInfo)component.Tag;
 				switch ( touchEvent )
 				{
-					case TouchEvent.TouchDown:
-					case TouchEvent.Moved:
+					case TouchEvent.Down:
+					case TouchEvent.Enter:
 						if ( buttonInfo.Id != m_currentView )
 						{
 							// Highlight background and text
@@ -606,12 +607,12 @@ namespace Solbeno.Compass.Dialogs
 						}
 						break;
 
-					case TouchEvent.Clicked:
+					case TouchEvent.Click:
 						//View menu item
 						SelectView( buttonInfo.Id );
 						break;
 
-					case TouchEvent.TouchUp:
+					case TouchEvent.Leave:
 						if ( buttonInfo.Id != m_currentView )
 						{
 							// Restore normal background and text
@@ -628,20 +629,20 @@ namespace Solbeno.Compass.Dialogs
 				NavigationButtonInfo buttonInfo = (NavigationButtonInfo)component.Tag;
 				switch ( touchEvent )
 				{
-					case TouchEvent.TouchDown:
-					case TouchEvent.Moved:
+					case TouchEvent.Down:
+					case TouchEvent.Enter:
 						buttonInfo.IconComponent.SetImage( buttonInfo.SelectedImageFile );
 						buttonInfo.TextLabelComponent.SetTextColor( buttonInfo.SelectedTextColor );
 						break;
 
 					// Navigation buttons have no selected state, so both release events reset the
 					// look and only Clicked triggers an action.
-					case TouchEvent.TouchUp:
-					case TouchEvent.Clicked:
+					case TouchEvent.Leave:
+					case TouchEvent.Click:
 						// Restore normal background and text
 						buttonInfo.IconComponent.SetImage( buttonInfo.NormalImageFile );
 						buttonInfo.TextLabelComponent.SetTextColor( buttonInfo.NormalTextColor );
-						if ( touchEvent == TouchEvent.Clicked )
+						if ( touchEvent == TouchEvent.Click )
 						{
 							switch ( buttonInfo.Id )
 							{
@@ -722,19 +723,19 @@ namespace Solbeno.Compass.Dialogs
 			switch ( filter )
 			{
 				case Filter.All:
-					ConfigManager.SetPoiFilter( ConfigManager.PoiFilter.All );
+					ConfigManager.SetPoiFilter( ConfigManager.PoiFilter.All, null );
 					break;
 
 				case Filter.Top10:
-					ConfigManager.SetPoiFilter( ConfigManager.PoiFilter.Top10 );
+					ConfigManager.SetPoiFilter( ConfigManager.PoiFilter.Top10, null );
 					break;
 
 				case Filter.Favorites:
-					ConfigManager.SetPoiFilter( ConfigManager.PoiFilter.Favorites );
+					ConfigManager.SetPoiFilter( ConfigManager.PoiFilter.Favorites, null );
 					break;
 
 				case Filter.Search:
-					ConfigManager.SetPoiFilter( ConfigManager.PoiFilter.Search );
+					ConfigManager.SetPoiFilter( ConfigManager.PoiFilter.Search, null );
 					break;
 			}
 		}
@@ -793,7 +794,7 @@ namespace Solbeno.Compass.Dialogs
 						if ( newViewInfo.ViewFragmentAlt == null )
 						{
 							// Create alternative
-							newViewInfo.ViewFragmentAlt = new LiveViewFromTower( this, parent: this );
+							newViewInfo.ViewFragmentAlt = new LiveViewFromTower( this, null, this );
 						}
 						viewFragment = newViewInfo.ViewFragmentAlt;
 					}
@@ -808,7 +809,7 @@ namespace Solbeno.Compass.Dialogs
 								AppBase.HideWaitDialog();
 							};
 							newViewInfo.ViewFragment = new LiveView( this, null, false, this,
-								onLoadComplete: onLoadComplete );
+								-1, onLoadComplete );
 						}
 						viewFragment = newViewInfo.ViewFragment;
 					}
@@ -818,7 +819,7 @@ namespace Solbeno.Compass.Dialogs
 					if ( newViewInfo.ViewFragment == null )
 					{
 						// Create
-						newViewInfo.ViewFragment = new PanoramaView( this, parent: this );
+						newViewInfo.ViewFragment = new PanoramaView( this, null, this );
 					}
 					viewFragment = newViewInfo.ViewFragment;
 					break;
@@ -827,7 +828,7 @@ namespace Solbeno.Compass.Dialogs
 					if ( newViewInfo.ViewFragment == null )
 					{
 						// Create
-						newViewInfo.ViewFragment = new MapView( this, parent: this );
+						newViewInfo.ViewFragment = new MapView( this, null, this );
 					}
 					viewFragment = newViewInfo.ViewFragment;
 					break;
@@ -836,7 +837,7 @@ namespace Solbeno.Compass.Dialogs
 					if ( newViewInfo.ViewFragment == null )
 					{
 						// Create
-						newViewInfo.ViewFragment = new LandmarksView( this, parent: this );
+						newViewInfo.ViewFragment = new LandmarksView( this, null, this );
 					}
 					viewFragment = newViewInfo.ViewFragment;
 					break;
@@ -933,9 +934,9 @@ namespace Solbeno.Compass.Dialogs
 				}
 
 				// Build button components
-				buttonInfo.IconComponent = new Image( imageFile, Image.Scaling.Loose );
+				buttonInfo.IconComponent = new Image( imageFile, Image.Scaling.FillFirstEdges );
 				buttonInfo.IconComponent.Width = Measurement.FromPixels( m_selectedFilterIconComponent.ActualWidth );
-				buttonInfo.TextLabelComponent = new Label( buttonInfo.Text, Label.eTextPosition.LeftCenter,
+				buttonInfo.TextLabelComponent = new Label( buttonInfo.Text, Label.eTextPosition.MiddleLeft,
 					textColor );
 				buttonInfo.TextLabelComponent.Margin.Left = m_selectedFilterLabelComponent.Margin.Left;
 				DockPanel button = new DockPanel();
@@ -957,7 +958,7 @@ namespace Solbeno.Compass.Dialogs
 
 			// Add components
 			m_filterMenu.AddComponent( 0, 0, new Image( string.Format( "MainHeaderViewMenuBackgroundX{0}.png",
-				buttonsContainer.RowCount ), Image.Scaling.Resize ) );
+				buttonsContainer.RowCount ), Image.Scaling.Fill ) );
 			m_filterMenu.AddComponent( 0, 0, buttonsContainer );
 			if ( m_filterMenuContainer.Contains( m_filterMenu ) )
 			{
@@ -969,7 +970,7 @@ namespace Solbeno.Compass.Dialogs
 			m_filterMenuContainer.Visible = true;
 
 			// Display
-			m_filterMenu.ShowWithSlidingAnimation( ComponentBase.ScreenPosition.Up, 300 );
+			m_filterMenu.ShowWithSlidingAnimation( ComponentBase.ScreenPosition.Top, 300 );
 			m_filterMenuOverlay.ShowWithOpacityAnimation( 300 );
 		}
 

@@ -208,7 +208,7 @@ namespace Solbeno.Compass.Dialogs
 						}
 
 						actionInfo.TextLabelComponent = new Label(actionInfo.Text, Label.eTextPosition.BottomCenter, actionInfo.NormalTextColor);
-						actionInfo.IconComponent = new Image(actionInfo.NormalImageFile, Image.Scaling.Width, -1, -1, null, Measurement.FromPercentHeight(Main.FOOTER_BUTTON_ICON_HEIGHT_PERCENTAGE));
+						actionInfo.IconComponent = new Image(actionInfo.NormalImageFile, Image.Scaling.FillFirstEdges, -1, -1, null, Measurement.FromPercentHeight(Main.FOOTER_BUTTON_ICON_HEIGHT_PERCENTAGE));
 
 						// Keyed by action, so the dictionary holds at most one button per action.
 						m_actionButtons[actionInfo.Id] = actionInfo;
@@ -224,8 +224,8 @@ namespace Solbeno.Compass.Dialogs
 
 					// create body
 					// background
-					Image bodyBackgroundComponent = new Image("BackgroundTexture.png", Image.Scaling.Tile);
-					Image bodyShadowComponent = new Image("MainFooterBackgroundGradient.png", Image.Scaling.Stretch);
+					Image bodyBackgroundComponent = new Image("BackgroundTexture.png", Image.Scaling.Tiled);
+					Image bodyShadowComponent = new Image("MainFooterBackgroundGradient.png", Image.Scaling.Fill);
 
 					// Footer height follows the design height but is capped in millimetres, so it
 					// stays a reasonable physical size on large screens.
@@ -236,23 +236,23 @@ namespace Solbeno.Compass.Dialogs
 					bodyGrid.AddComponent(0, 0, bodyShadowComponent);
 					bodyGrid.AddComponent(0, 0, footerGrid);
 
-					Scroll bodyScroll = new Scroll(Scroll.Orientation.VERTICAL);
+					Scroll bodyScroll = new Scroll(Scroll.Orientation.Vertical);
 					bodyScroll.SetBackgroundColor(Color.White);
 					bodyScroll.SetBounceEnabled(false);
 
 					// photo
-					NativeBitmap poiImage = App.PoiConfig.GetPoiImage(idx);
+					NativeBitmap poiImage = App.PoiConfig.GetPoiImage(idx, 1.0);
 
 					if (poiImage != null)
 					{
-						Image photoComponent = new Image(null, Image.Scaling.CenterVertical);
+						Image photoComponent = new Image(null, Image.Scaling.FillFirstEdges);
 						photoComponent.SetBitmapImage(poiImage);
 						photoComponent.SetBackgroundColor(Color.Black);
 						photoComponent.Margin = new Thickness(Dialog.GetLayoutRelativeDesignHeight(2));
-						Image photoBackground = new Image("BackgroundTexture.png", Image.Scaling.Tile);
+						Image photoBackground = new Image("BackgroundTexture.png", Image.Scaling.Tiled);
 						
 						Grid photoGrid = new Grid(null, null, null, null);
-						Image photoFrameComponent = new Image("GradientBackground.png", Image.Scaling.Stretch);
+						Image photoFrameComponent = new Image("GradientBackground.png", Image.Scaling.Fill);
 						Grid frame = new Grid(null, null, null, null);
 						frame.AddComponent(0, 0, photoFrameComponent);
 						frame.AddComponent(0, 0, photoComponent);
@@ -390,19 +390,19 @@ namespace Solbeno.Compass.Dialogs
 				{
 					// Press and drag-over show the selected look. Release and drag-out restore the
 					// normal look.
-					case (Dialog.TouchEvent.PRESS):
-					case (Dialog.TouchEvent.DRAG_OVER):
+					case (Dialog.TouchEvent.Down):
+					case (Dialog.TouchEvent.Enter):
 						actionInfo.IconComponent.SetImage(actionInfo.SelectedImageFile);
 						actionInfo.TextLabelComponent.SetTextColor(actionInfo.SelectedTextColor);
 						return;
 
-					case (Dialog.TouchEvent.RELEASE):
-					case (Dialog.TouchEvent.DRAG_OUT):
+					case (Dialog.TouchEvent.Click):
+					case (Dialog.TouchEvent.Leave):
 						actionInfo.IconComponent.SetImage(actionInfo.NormalImageFile);
 						actionInfo.TextLabelComponent.SetTextColor(actionInfo.NormalTextColor);
 						
 						// Only a release runs the action, so dragging out of a button cancels it.
-						if (touchEvent == Dialog.TouchEvent.RELEASE)
+						if (touchEvent == Dialog.TouchEvent.Click)
 						{
 							switch (actionInfo.Id)
 							{

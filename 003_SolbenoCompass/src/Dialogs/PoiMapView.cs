@@ -21,7 +21,7 @@ namespace Solbeno.Compass.Dialogs
         Label m_lblNoNetwork;
 
         public PoiMapView()
-            : base(string.Empty)
+            : base(string.Empty, null, null)
         {
         }
 

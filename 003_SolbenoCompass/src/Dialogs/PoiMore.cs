@@ -26,7 +26,7 @@ namespace Solbeno.Compass.Dialogs
         PoiConfigBase.Poi m_poi;
 
         public PoiMore()
-            : base(string.Empty)
+            : base(string.Empty, null, null)
         {
         }
 
@@ -99,9 +99,9 @@ namespace Solbeno.Compass.Dialogs
             {
                 result = new ListItem();
 
-                result.Image =  new Image("Link.png", Image.Scaling.CropToFit);
+                result.Image =  new Image("Link.png", Image.Scaling.FillSecondEdges);
                 result.Url = new Label(url, Label.eTextPosition.MiddleLeft, Main.COLOR_TEXT);
-                result.Arrow = new Image("ArrowRightActive.png", Image.Scaling.CropToFit);
+                result.Arrow = new Image("ArrowRightActive.png", Image.Scaling.FillSecondEdges);
 
                 bInitializeComponent = true;
             }
@@ -133,7 +133,7 @@ namespace Solbeno.Compass.Dialogs
                 result.SetCenterComponent(panelLabel);
             }
 
-            if (renderingCellParts.HasFlag(List.RenderingCellParts.Content))
+            if (renderingCellParts.HasFlag(List.RenderingCellParts.Texts))
             {
                 result.Url.SetText(url);
             }

@@ -34,7 +34,7 @@ namespace Solbeno.Compass.Dialogs
 
         protected ComponentBase CreateMenuEntry(string text, bool bAddSeperator)
         {
-            Label label = new Label(text, Label.eTextPosition.Right, Main.COLOR_BUTTON_TEXT_NORMAL, 0);
+            Label label = new Label(text, Label.eTextPosition.MiddleRight, Main.COLOR_BUTTON_TEXT_NORMAL, 0);
 
             label.Margin = new Thickness(GetLayoutRelativeDesignHeight(30, int.MaxValue));
 
@@ -57,7 +57,7 @@ namespace Solbeno.Compass.Dialogs
 
         protected override void InitDialogBody(Grid bodyGrid, object state)
         {
-            Image image = new Image("PostcardSample.png", Image.Scaling.FitHeight);
+            Image image = new Image("PostcardSample.png", Image.Scaling.FillFirstEdges);
 
             DockPanel menuPanel = new DockPanel();
 
@@ -65,7 +65,7 @@ namespace Solbeno.Compass.Dialogs
             // start the next screen.
             DialogBase.ButtonComponent menuButton = DialogBase.CreateButton("1. Choose a postcard", null, "ArrowRightActive.png", null, Buttons.Go, null);
             menuButton.TextLabelComponent.Margin.Left = GetLayoutRelativeDesignHeight(28, int.MaxValue);
-            menuButton.TextLabelComponent.SetTextPosition(Label.eTextPosition.Right);
+            menuButton.TextLabelComponent.SetTextPosition(Label.eTextPosition.MiddleRight);
 
             m_slidingComponents.Add(menuButton);
             m_slidingComponents.Add(CreateMenuEntry("2. Customize it", false));
@@ -86,9 +86,9 @@ namespace Solbeno.Compass.Dialogs
             // Padding on every side except the top, so the content sits right under the header.
             contentPanel.Padding.Top = 0;
 
-            bodyGrid.AddComponent(0, 0, new Image("BackgroundTexture.png", Image.Scaling.Tile));
+            bodyGrid.AddComponent(0, 0, new Image("BackgroundTexture.png", Image.Scaling.Tiled));
             // Three layers in the same cell, drawn in order: tiled texture, overlay, then content.
-            bodyGrid.AddComponent(0, 0, new Image("PostcardBackgroundOverlay.png", Image.Scaling.MaintainAspectRatio));
+            bodyGrid.AddComponent(0, 0, new Image("PostcardBackgroundOverlay.png", Image.Scaling.FillFirstEdges));
             bodyGrid.AddComponent(0, 0, contentPanel);
         }
 
@@ -112,7 +112,7 @@ namespace Solbeno.Compass.Dialogs
 
             // The base calls handle the highlight and header buttons. Only the release of the Go
             // button opens the next step.
-            if (touchEvent == System.Layout.Dialog.TouchEvent.UP && component.Tag is Buttons && (Buttons)component.Tag == Buttons.Go)
+            if (touchEvent == System.Layout.Dialog.TouchEvent.Click && component.Tag is Buttons && (Buttons)component.Tag == Buttons.Go)
             {
                 this.StartDialog(typeof(ShareSelectPhoto));
             }

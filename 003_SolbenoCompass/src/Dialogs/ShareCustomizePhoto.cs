@@ -90,7 +90,7 @@ namespace Solbeno.Compass.Dialogs
                 mainDockPanel.Padding = new Thickness(Dialog.GetLayoutRelativeDesignHeight(18));
                 
                 //Create image component
-                Image postcard = new Image(string.Format("Postcard{0}Preview.jpg", m_selectedPostcardIdx+1), Image.Scaling.Original);
+                Image postcard = new Image(string.Format("Postcard{0}Preview.jpg", m_selectedPostcardIdx+1), Image.Scaling.None);
 
                 //Calc the image width to be screen width minus the margins
                 m_pageWidth = bodyGrid.ActualWidth - mainDockPanel.Padding.Left - mainDockPanel.Padding.Right;
@@ -144,9 +144,9 @@ namespace Solbeno.Compass.Dialogs
                         thirdPostcardTextComponent.SetTextPosition(Label.eTextPosition.BottomLeft);
                         break;
                     case 2:
-                        firstPostcardTextComponent.SetTextPosition(Label.eTextPosition.BottomLeftAlignedToBottomRight);
-                        secondPostcardTextComponent.SetTextPosition(Label.eTextPosition.BottomLeftAlignedToBottomRight);
-                        thirdPostcardTextComponent.SetTextPosition(Label.eTextPosition.BottomLeftAlignedToBottomRight);
+                        firstPostcardTextComponent.SetTextPosition(Label.eTextPosition.BottomRight);
+                        secondPostcardTextComponent.SetTextPosition(Label.eTextPosition.BottomRight);
+                        thirdPostcardTextComponent.SetTextPosition(Label.eTextPosition.BottomRight);
                         break;
                     case 3:
                         firstPostcardTextComponent.SetTextPosition(Label.eTextPosition.BottomRight);
@@ -170,8 +170,8 @@ namespace Solbeno.Compass.Dialogs
 
                 // Components in the same cell are stacked in the order they are added: the
                 // background texture first, then the overlay, with the dock panel on top.
-                bodyGrid.AddComponent(0, 0, new Image("BackgroundTexture.png", Image.Scaling.Stretch));
-                bodyGrid.AddComponent(0, 0, new Image("PostcardBackgroundOverlay.png", Image.Scaling.Original));
+                bodyGrid.AddComponent(0, 0, new Image("BackgroundTexture.png", Image.Scaling.Fill));
+                bodyGrid.AddComponent(0, 0, new Image("PostcardBackgroundOverlay.png", Image.Scaling.None));
                 bodyGrid.AddComponent(0, 0, mainDockPanel);
             }
         }
@@ -229,7 +229,7 @@ namespace Solbeno.Compass.Dialogs
 
             switch (touchEvent)
             {
-                case Dialog.TouchEvent.Clicked:
+                case Dialog.TouchEvent.Click:
                     if (!(component.Tag is Buttons))
                         return;
 
@@ -298,17 +298,17 @@ namespace Solbeno.Compass.Dialogs
         private void ShowShareMenu()
         {
             Grid menuGrid = new Grid();
-            menuGrid.AddComponent(0, 0, new Image("BackgroundTexture.png", Image.Scaling.Stretch));
+            menuGrid.AddComponent(0, 0, new Image("BackgroundTexture.png", Image.Scaling.Fill));
             Grid borderGrid = AddBorder(menuGrid);
 
             //Create the sub menu
-            MenuBase subMenu = new MenuBase(this, null, MenuBase.Position.BelowCenter, borderGrid,
+            MenuBase subMenu = new MenuBase(this, null, MenuBase.Position.Bottom, borderGrid,
                 new Thickness(Dialog.GetLayoutRelativeDesignHeight(18)),
                 Dialog.GetLayoutRelativeDesignHeight(18));
             // 70 design units of horizontal margin, with no vertical margin.
             subMenu.Margin = new Thickness(Dialog.GetLayoutRelativeDesignHeight(70), 0f);
-            subMenu.AddEntry(CreateButton("Facebook", "Facebook.png", null, Buttons.ShareFacebook));
-            subMenu.AddEntry(CreateButton("Cancel", "ArrowLeftNormal.png", null, Buttons.ShareCancel));
+            subMenu.AddEntry(CreateButton("Facebook", "Facebook.png", null, Buttons.ShareFacebook, null));
+            subMenu.AddEntry(CreateButton("Cancel", "ArrowLeftNormal.png", null, Buttons.ShareCancel, null));
 
             subMenu.Show();
         }

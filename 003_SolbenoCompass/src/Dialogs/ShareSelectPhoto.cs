@@ -45,19 +45,19 @@ namespace Solbeno.Compass.Dialogs
 			int i;
 			for (i = 0; i < POST_CARD_COUNT; ++i)
 			{
-				Image image = new Image(string.Format(POST_CARD_PREVIEW_FILE_NAMES, i + 1), Image.Scaling.MaintainAspectRatioToFit, (int)m_pageWidth);
+				Image image = new Image(string.Format(POST_CARD_PREVIEW_FILE_NAMES, i + 1), Image.Scaling.FillFirstEdges, (int)m_pageWidth);
 				m_pageScroller.AddPage(image);
 			}
 
 			Grid bottom = new Grid();
-			bottom.AddComponent(0, 0, CreateButton("Select this photo", "PostcardSelected.png", "ArrowRightActive.png", null, Buttons.Go));
+			bottom.AddComponent(0, 0, CreateButton("Select this photo", "PostcardSelected.png", "ArrowRightActive.png", null, Buttons.Go, null));
 			
 			m_content.AddEdgeComponent(DockPanel.Position.Bottom, bottom);
 			m_content.SetCenterComponent(m_pageScroller);
 			
             // Base
-            bodyGrid.AddComponent(0, 0, new Image("BackgroundTexture.png", Image.Scaling.CenterCrop));
-            bodyGrid.AddComponent(0, 0, new Image("PostcardBackgroundOverlay.png", Image.Scaling.MaintainAspectRatioToFit));
+            bodyGrid.AddComponent(0, 0, new Image("BackgroundTexture.png", Image.Scaling.FillSecondEdges));
+            bodyGrid.AddComponent(0, 0, new Image("PostcardBackgroundOverlay.png", Image.Scaling.FillFirstEdges));
             bodyGrid.AddComponent(0, 0, m_content);
 		}
 		
@@ -81,7 +81,7 @@ namespace Solbeno.Compass.Dialogs
 				int i;
 				for (i = 0; i < POST_CARD_COUNT; ++i)
 				{
-					Image image = new Image(string.Format(POST_CARD_PREVIEW_FILE_NAMES, i + 1), Image.Scaling.MaintainAspectRatioToFit, (int)m_pageWidth);
+					Image image = new Image(string.Format(POST_CARD_PREVIEW_FILE_NAMES, i + 1), Image.Scaling.FillFirstEdges, (int)m_pageWidth);
 					m_pageScroller.AddPage(image);
 				}
 				
@@ -103,7 +103,7 @@ namespace Solbeno.Compass.Dialogs
 			{
 				m_pageScroller.OnTouchEvent(touchEvent, component);
 			}
-			if (touchEvent == Dialog.TouchEvent.Up && component.Tag is Buttons && (Buttons)component.Tag == Buttons.Go)
+			if (touchEvent == Dialog.TouchEvent.Click && component.Tag is Buttons && (Buttons)component.Tag == Buttons.Go)
 			{
 				// The index is saved before the scroller is freed, because OnResume restores the
 				// selection from it.

@@ -48,7 +48,7 @@ namespace Solbeno.Compass.Dialogs
             mainPanel.AddEdgeComponent(DockPanel.Position.Top, bodyPanel2);
             
             // This texture image is created but never added to any panel.
-            Image background = new Image("BackgroundTexture.png", Image.Scaling.Tile);
+            Image background = new Image("BackgroundTexture.png", Image.Scaling.Tiled);
 
             Grid bgGrid = new Grid();
             bgGrid.AddComponent(0, 0, mainPanel);

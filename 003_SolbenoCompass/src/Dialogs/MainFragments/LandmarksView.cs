@@ -113,12 +113,12 @@ namespace Solbeno.Compass.Dialogs.MainFragments
 			if (listItem == null)
 			{
 				listItem = new ListItem();
-				listItem.Image = new Image(null, Image.Scaling.fillCenter);
+				listItem.Image = new Image(null, Image.Scaling.FillSecondEdges);
 				listItem.ImageOverlay = new Panel(null, null, Color.FromArgb(200, 255, 255, 255));
-				listItem.Title = new Label(string.Empty, Label.eTextPosition.left, Color.Black, 16, null, null, null, null);
-				listItem.Description = new Label(string.Empty, Label.eTextPosition.left, Color.Black, 0, null, null, null, null);
-				listItem.Distance = new Label(string.Empty, Label.eTextPosition.right, Color.Black, 0, null, null, null, null);
-				listItem.Arrow = new Image(null, Image.Scaling.center);
+				listItem.Title = new Label(string.Empty, Label.eTextPosition.MiddleLeft, Color.Black, 16, null, null, null, null);
+				listItem.Description = new Label(string.Empty, Label.eTextPosition.MiddleLeft, Color.Black, 0, null, null, null, null);
+				listItem.Distance = new Label(string.Empty, Label.eTextPosition.MiddleRight, Color.Black, 0, null, null, null, null);
+				listItem.Arrow = new Image(null, Image.Scaling.None);
 				listItem.Locked = false;
 				listItem.IconType = IconType.None;
 
@@ -165,13 +165,13 @@ namespace Solbeno.Compass.Dialogs.MainFragments
 			// against it.
 			listItem.Index = position;
 			listItem.Poi = poi;
-			if (renderingCellParts.HasFlag(List.RenderingCellParts.Text) == true)
+			if (renderingCellParts.HasFlag(List.RenderingCellParts.Texts) == true)
 			{
 				listItem.Title.SetText(poi.name);
 				listItem.Description.SetText(poi.description);
 				listItem.Distance.SetText(App.CurrentLocation.GetDistanceString(listItem.Poi.latitude, listItem.Poi.longitude, Location.DistanceStringMode.MetersFeet));
 			}
-			if (renderingCellParts.HasFlag(List.RenderingCellParts.Image) == true && listItem.IsImageLoaded == false)
+			if (renderingCellParts.HasFlag(List.RenderingCellParts.Images) == true && listItem.IsImageLoaded == false)
 			{
 				if (bUseBackgroundThread == true)
 				{
@@ -261,7 +261,7 @@ namespace Solbeno.Compass.Dialogs.MainFragments
 
 			// Row height follows the design scale but is capped at 25 mm of physical screen
 			// height, so rows stay reasonable on large or dense screens.
-			m_rowHeight = Measurement.FromPixels(Math.Min((float)GetLayoutRelativeDesignHeight(ROW_HEIGHT), Measurement.GetMeasuredPixelsFromMilimeters((float)ROW_HEIGHT_MAX_MM, Measurement.Axis2D.vertical)));
+			m_rowHeight = Measurement.FromPixels(Math.Min((float)GetLayoutRelativeDesignHeight(ROW_HEIGHT), Measurement.GetMeasuredPixelsFromMilimeters((float)ROW_HEIGHT_MAX_MM, Measurement.Axis2D.Y)));
 
 			m_list = new List(this);
 

@@ -73,12 +73,12 @@ namespace Solbeno.Compass.Dialogs.MainFragments
 			{
 				debugGrid.ColumnCount = 2;
 				debugGrid.RowCount = 3;
-				debugGrid.AddComponent(0, 0, new Label("Latitude:", Label.eTextPosition.Right, System.Drawing.Color.Black));
-				debugGrid.AddComponent(0, 1, m_latitude = new Label("0.0", Label.eTextPosition.Right, System.Drawing.Color.Black));
-				debugGrid.AddComponent(1, 0, new Label("Longitude:", Label.eTextPosition.Right, System.Drawing.Color.Black));
-				debugGrid.AddComponent(1, 1, m_longitude = new Label("0.0", Label.eTextPosition.Right, System.Drawing.Color.Black));
-				debugGrid.AddComponent(2, 0, new Label("Altitude:", Label.eTextPosition.Right, System.Drawing.Color.Black));
-				debugGrid.AddComponent(2, 1, m_altitude = new Label("0.0", Label.eTextPosition.Right, System.Drawing.Color.Black));
+				debugGrid.AddComponent(0, 0, new Label("Latitude:", Label.eTextPosition.MiddleRight, System.Drawing.Color.Black));
+				debugGrid.AddComponent(0, 1, m_latitude = new Label("0.0", Label.eTextPosition.MiddleRight, System.Drawing.Color.Black));
+				debugGrid.AddComponent(1, 0, new Label("Longitude:", Label.eTextPosition.MiddleRight, System.Drawing.Color.Black));
+				debugGrid.AddComponent(1, 1, m_longitude = new Label("0.0", Label.eTextPosition.MiddleRight, System.Drawing.Color.Black));
+				debugGrid.AddComponent(2, 0, new Label("Altitude:", Label.eTextPosition.MiddleRight, System.Drawing.Color.Black));
+				debugGrid.AddComponent(2, 1, m_altitude = new Label("0.0", Label.eTextPosition.MiddleRight, System.Drawing.Color.Black));
 				
 				debugGrid.Height = GetLayoutRelativeDesignHeightMeasurement(100, int.MaxValue);
 				debugGrid.SetBackgroundColor(System.Drawing.Color.Bisque);
@@ -126,7 +126,7 @@ namespace Solbeno.Compass.Dialogs.MainFragments
 		/// The labels exist only when debug is on, so each is null-checked. Altitude shows two
 		/// decimals, e.g. 12.345 gives "12.35 m".
 		/// </summary>
-		public override void OnLocationChanged(Android.Locations.Location location)
+		public override void OnLocationChanged(Location location)
 		{
 			base.OnLocationChanged(location);
 			if (m_latitude != null)

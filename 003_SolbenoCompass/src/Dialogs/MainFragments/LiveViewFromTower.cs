@@ -198,12 +198,12 @@ namespace Solbeno.Compass.Dialogs.MainFragments
             if (listItem == null)
             {
                 listItem = new ListItem();
-                listItem.Image = new Image(null, Image.Scaling.HeightRelative);
+                listItem.Image = new Image(null, Image.Scaling.FillFirstEdges);
                 listItem.ImageOverlay = new Panel(null, null, Color.FromArgb(200, 255, 255, 255));
-                listItem.Title = new Label(string.Empty, Label.eTextPosition.Left, Color.Black, 16);
+                listItem.Title = new Label(string.Empty, Label.eTextPosition.MiddleLeft, Color.Black, 16);
                 listItem.Description = new Label();
-                listItem.Distance = new Label(string.Empty, Label.eTextPosition.Right, Color.Black);
-                listItem.Arrow = new Image(null, Image.Scaling.WidthRelative);
+                listItem.Distance = new Label(string.Empty, Label.eTextPosition.MiddleRight, Color.Black);
+                listItem.Arrow = new Image(null, Image.Scaling.FillFirstEdges);
                 listItem.Locked = false;
                 listItem.IconType = IconType.None;
                 bCreateChilds = true;
@@ -250,14 +250,14 @@ namespace Solbeno.Compass.Dialogs.MainFragments
             listItem.Index = position;
             listItem.Poi = poi;
 
-            if (((List.RenderingCellParts)renderingCellParts).HasFlag(List.RenderingCellParts.Text))
+            if (((List.RenderingCellParts)renderingCellParts).HasFlag(List.RenderingCellParts.Texts))
             {
                 listItem.Title.SetText(poi.name);
                 listItem.Description.SetText(poi.description);
                 listItem.Distance.SetText(App.BuildingLocation.GetDistanceString(listItem.Poi.latitude, listItem.Poi.longitude, Location.DistanceStringMode.MetersFeet));
             }
 
-            if (((List.RenderingCellParts)renderingCellParts).HasFlag(List.RenderingCellParts.AsyncData))
+            if (((List.RenderingCellParts)renderingCellParts).HasFlag(List.RenderingCellParts.Images))
             {
                 if (!listItem.IsImageLoaded)
                 {
@@ -348,10 +348,10 @@ namespace Solbeno.Compass.Dialogs.MainFragments
         {
             base.OnInitDialog(mainGrid);
 
-            m_compassNorth = new Image("CompassNorth.png", Image.Scaling.WidthRelative);
-            m_compassEast = new Image("CompassEast.png", Image.Scaling.WidthRelative);
-            m_compassSouth = new Image("CompassSouth.png", Image.Scaling.WidthRelative);
-            m_compassWest = new Image("CompassWest.png", Image.Scaling.WidthRelative);
+            m_compassNorth = new Image("CompassNorth.png", Image.Scaling.FillFirstEdges);
+            m_compassEast = new Image("CompassEast.png", Image.Scaling.FillFirstEdges);
+            m_compassSouth = new Image("CompassSouth.png", Image.Scaling.FillFirstEdges);
+            m_compassWest = new Image("CompassWest.png", Image.Scaling.FillFirstEdges);
             m_compassNorth.Height = m_compassEast.Height = m_compassSouth.Height = m_compassWest.Height = GetLayoutRelativeDesignHeightMeasurement(120);
 
             m_compassContainer = new Grid();
@@ -360,7 +360,7 @@ namespace Solbeno.Compass.Dialogs.MainFragments
 
             // Row height is the smaller of 208 design units and 25 mm, so rows stay bounded on
             // tall, dense screens.
-            m_rowHeight = Measurement.FromPixels(Math.Min(GetLayoutRelativeDesignHeight(208), Measurement.GetMeasuredPixelsFromMilimeters(25f, Measurement.Axis2D.Vertical)));
+            m_rowHeight = Measurement.FromPixels(Math.Min(GetLayoutRelativeDesignHeight(208), Measurement.GetMeasuredPixelsFromMilimeters(25f, Measurement.Axis2D.Y)));
 
             m_list = new List(this);
             m_list.SetSeparatorColor(LIST_SEPERATOR_COLOR);

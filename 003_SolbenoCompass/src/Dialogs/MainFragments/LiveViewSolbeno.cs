@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.Drawing.Drawing2D;
 using System.Layout;
 using System.Layout.Controls;
 using System.Layout.Panels;
@@ -28,7 +27,7 @@ namespace Solbeno.Compass.Dialogs.MainFragments
         /// </summary>
         protected void AddPoi(string text, double latitude, double longitude, double altitude)
         {
-            Label label = new Label(text, System.Layout.Controls.Label.eTextPosition.Center, Color.White, 0, null, null, null, null);
+            Label label = new Label(text, System.Layout.Controls.Label.eTextPosition.MiddleCenter, Color.White, 0, null, null, null, null);
             label.SetBackgroundColor(Color.DarkGray);
             label.Height = Measurement.FromPixels(80);
             label.Width = Measurement.FromPixels(250);

@@ -231,10 +231,10 @@ namespace Solbeno.Compass.Dialogs.MainFragments
             
             m_mainGrid = mainGrid;
 
-            m_compassNorth = new Image("CompassNorth.png", Image.Scaling.FitHeight);
-            m_compassEast = new Image("CompassEast.png", Image.Scaling.FitHeight);
-            m_compassSouth = new Image("CompassSouth.png", Image.Scaling.FitHeight);
-            m_compassWest = new Image("CompassWest.png", Image.Scaling.FitHeight);
+            m_compassNorth = new Image("CompassNorth.png", Image.Scaling.FillFirstEdges);
+            m_compassEast = new Image("CompassEast.png", Image.Scaling.FillFirstEdges);
+            m_compassSouth = new Image("CompassSouth.png", Image.Scaling.FillFirstEdges);
+            m_compassWest = new Image("CompassWest.png", Image.Scaling.FillFirstEdges);
 
             m_compassNorth.Height = m_compassEast.Height = m_compassSouth.Height = m_compassWest.Height =
                 GetLayoutRelativeDesignHeightMeasurement(120);
@@ -267,7 +267,7 @@ namespace Solbeno.Compass.Dialogs.MainFragments
                 gridHorizontal.SetBackgroundColor(Color.Black);
                 m_panoramaContainer.AddComponent(0, 0, gridHorizontal);
 
-                m_crossHairPosition = new Label("bla bla bla", Label.eTextPosition.CenterCenter, Color.FromArgb(51, 181, 29));
+                m_crossHairPosition = new Label("bla bla bla", Label.eTextPosition.MiddleCenter, Color.FromArgb(51, 181, 29));
                 m_crossHairPosition.HorizontalAlignment = ComponentBase.eHorizontalAlignment.Left;
                 m_crossHairPosition.VerticalAlignment = ComponentBase.eVerticalAlignment.Top;
                 m_crossHairPosition.SetBackgroundColor( Color.White );
@@ -369,7 +369,7 @@ namespace Solbeno.Compass.Dialogs.MainFragments
             base.OnTouchEvent(touchEvent, component);
 
             // Only the down phase triggers actions, so each tap is handled once.
-            if (touchEvent != Dialog.TouchEvent.OnDown)
+            if (touchEvent != Dialog.TouchEvent.Down)
             {
                 return;
             }
@@ -427,7 +427,7 @@ namespace Solbeno.Compass.Dialogs.MainFragments
             if ( m_poiPopup == null )
             {
                 var container = new Grid();
-                container.AddComponent(0, 0, new Image("BackgroundTexture.png", Image.Scaling.Tile));
+                container.AddComponent(0, 0, new Image("BackgroundTexture.png", Image.Scaling.Tiled));
                 var containerBorder = DialogBase.AddBorder(container);
                
                 var gridTop = new DockPanel();
@@ -436,7 +436,7 @@ namespace Solbeno.Compass.Dialogs.MainFragments
                 var gridImage = new Grid();
                 gridImage.Height = gridImage.Width = gridTop.Height;
                 gridTop.AddEdgeComponent(DockPanel.Position.Left, gridImage);
-                m_poiPopupImage = new Image(null, Image.Scaling.Stretch);
+                m_poiPopupImage = new Image(null, Image.Scaling.Fill);
                 gridImage.AddComponent(0, 0, m_poiPopupImage);
 
                 // lock view
@@ -449,23 +449,23 @@ namespace Solbeno.Compass.Dialogs.MainFragments
                 gridTop.SetCenterComponent(gridCenter);
 
               
-                m_poiPopupLabel = new Label(string.Empty, Label.eTextPosition.CenterCenter, Color.White);
+                m_poiPopupLabel = new Label(string.Empty, Label.eTextPosition.MiddleCenter, Color.White);
                 gridCenter.AddEdgeComponent(DockPanel.Position.Top, m_poiPopupLabel);
 
-                m_popPopupDistance = new Label(string.Empty, Label.eTextPosition.CenterCenter, LandmarksView.COLOR_TEXT_DISTANCE);
+                m_popPopupDistance = new Label(string.Empty, Label.eTextPosition.MiddleCenter, LandmarksView.COLOR_TEXT_DISTANCE);
                 gridCenter.AddEdgeComponent(DockPanel.Position.Top, m_popPopupDistance);
 
                 var gridRight = new Grid();
                 gridRight.Width = Measurement.FromPixels(GetLayoutRelativeDesignHeight(25));
                 gridTop.AddEdgeComponent(DockPanel.Position.Right, gridRight);
 
-                m_poiPopupArrow = new Image("ArrowRightActive.png", Image.Scaling.FitHeight);
+                m_poiPopupArrow = new Image("ArrowRightActive.png", Image.Scaling.FillFirstEdges);
                 gridRight.AddComponent(0, 0, m_poiPopupArrow);
 
-                m_poiPopupLock = new Image("LockActive.png", Image.Scaling.FitHeight);
+                m_poiPopupLock = new Image("LockActive.png", Image.Scaling.FillFirstEdges);
                 gridRight.AddComponent(0, 0, m_poiPopupLock);
 
-                m_poiPopup = new MenuBase(Owner, this, MenuBase.Position.Middle, containerBorder, new Thickness(GetLayoutRelativeDesignHeight(18)), GetLayoutRelativeDesignHeight(18), () =>
+                m_poiPopup = new MenuBase(Owner, this, MenuBase.Position.Center, containerBorder, new Thickness(GetLayoutRelativeDesignHeight(18)), GetLayoutRelativeDesignHeight(18), () =>
                 {
                     OnMenuClosedBySystem( m_poiPopup);
                 });
@@ -553,7 +553,7 @@ namespace Solbeno.Compass.Dialogs.MainFragments
                 m_zoomAreaPopupPinsContainer = null;
             }
 
-            m_zoomAreaPopupBackgroundImage = new Image(null, Image.Scaling.FitHeight);
+            m_zoomAreaPopupBackgroundImage = new Image(null, Image.Scaling.FillFirstEdges);
             m_zoomAreaPopupBackgroundImage.SetBitmapImage(ConfigManager.GetZoomAreaImage(zoomArea.id, 1.0));
 
             m_zoomAreaPopupBackgroundImageContainer.AddComponent(0, 0, m_zoomAreaPopupBackgroundImage);
@@ -587,8 +587,8 @@ namespace Solbeno.Compass.Dialogs.MainFragments
                 var poiContainer = new ZoomAreaPoi();
                 poiContainer.IsLocked = App.ContentLocked ? poi.locked : false;
 
-                poiContainer.ImageNormal = new Image(poiContainer.IsLocked ? "PanoramaPoiPinLocked.png" : "PanoramaPoiPin.png", Image.Scaling.FitWidth);
-                poiContainer.ImageSelected = new Image(poiContainer.IsLocked ? "PanoramaPoiPinLockedSelected.png" : "PanoramaPoiPinSelected.png", Image.Scaling.FitWidth);
+                poiContainer.ImageNormal = new Image(poiContainer.IsLocked ? "PanoramaPoiPinLocked.png" : "PanoramaPoiPin.png", Image.Scaling.FillFirstEdges);
+                poiContainer.ImageSelected = new Image(poiContainer.IsLocked ? "PanoramaPoiPinLockedSelected.png" : "PanoramaPoiPinSelected.png", Image.Scaling.FillFirstEdges);
                 poiContainer.ImageSelected.Visible = false;
                 poiContainer.PoiId = poi.id;
                 poiContainer.HorizontalAlignment = ComponentBase.eHorizontalAlignment.Left;
