@@ -86,7 +86,7 @@ namespace Solbeno.Compass
             int idx = m_pageSelectorButtons.Count;
 
             // Add the page selector button
-            Image pageSelectorButton = new Image(PAGE_SELECTOR_IMAGE_NORMAL);
+            Image pageSelectorButton = new Image(PAGE_SELECTOR_IMAGE_NORMAL, Image.Scaling.None);
             pageSelectorButton.Tag = new PageSelectorInfo() { PageIndex = idx, Image = pageSelectorButton };
             pageSelectorButton.TouchEventsEnabled = true;
 

@@ -100,7 +100,7 @@ namespace Solbeno.Compass.Dialogs
                 facts = new Label(m_topTenFacts[i], Label.eTextPosition.MiddleCenter,Main.COLOR_TEXT);
                 // Available width is the panel width minus six side paddings and the 45-unit
                 // number column, matching the row layout below.
-                factsSize = facts.Measure(this.Panel.ActualWidth - GetLayoutRelativeDesignHeight(PoiDetails.SECTION_PADDING_LEFT_RIGHT, int.MaxValue) * 6 - GetLayoutRelativeDesignHeight(45, int.MaxValue), float.MaxValue);
+                factsSize = facts.Measure(this.Panel.ActualWidth - GetLayoutRelativeDesignHeight(PoiDetails.SECTION_PADDING_LEFT_RIGHT, int.MaxValue) * 6 - GetLayoutRelativeDesignHeight(45, int.MaxValue), float.MaxValue, true);
 
                 if (factsSize.Height > factHeight) factHeight = factsSize.Height;
             }

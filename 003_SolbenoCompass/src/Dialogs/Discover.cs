@@ -63,7 +63,7 @@ namespace Solbeno.Compass.Dialogs
             DockPanel   footerButtonSelectedTextPanel;
 
             backgroundImage         = new Image("BackgroundTexture.png", Image.Scaling.FillSecondEdges);
-            backgroundGradientImage = new Image("MainFooterBackgroundGradient.png");
+            backgroundGradientImage = new Image("MainFooterBackgroundGradient.png", Image.Scaling.None);
             // Both footer images start 10 units down; this offset is subtracted from the
             // container's bottom margin below.
             backgroundImage.Margin.Top = backgroundGradientImage.Margin.Top = GetLayoutRelativeDesignHeight(10, int.MaxValue);
@@ -90,7 +90,7 @@ namespace Solbeno.Compass.Dialogs
                 }
 
                 viewButton.BackgroundSelectedImageComponent         = new Image(null, Image.Scaling.Fill);
-                viewButton.BackgroundActiveImageComponent           = new Image();
+                viewButton.BackgroundActiveImageComponent           = new Image(null, Image.Scaling.None);
                 viewButton.TextLabelComponent                       = new Label(viewButton.Text, Label.eTextPosition.BottomCenter, viewButton.NormalTextColor);
 
                 m_viewButtons[(ViewType)i] = viewButton;
@@ -121,7 +121,7 @@ namespace Solbeno.Compass.Dialogs
             footerOuterGrid.AddComponent(0, 0, footerButtonsGrid);
 
             m_viewContainer = new Panel();
-            buttonBarSize = footerOuterGrid.Measure(mainGrid.ActualWidth, mainGrid.ActualHeight);
+            buttonBarSize = footerOuterGrid.Measure(mainGrid.ActualWidth, mainGrid.ActualHeight, true);
             // Container stops above the footer minus the top offset, so the footer's transparent
             // top overlaps the content.
             m_viewContainer.Margin.Bottom = buttonBarSize.Height - backgroundImage.Margin.Top;

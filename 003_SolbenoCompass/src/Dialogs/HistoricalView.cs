@@ -235,7 +235,7 @@ namespace Solbeno.Compass.Dialogs
 			{
 				foreach (var pin in m_selectedPeriod.PanoramaPins)
 				{
-					pin.HideWithOpacityAnimation(200);
+					pin.HideWithOpacityAnimation(200, null);
 				}
 			}
 
@@ -249,7 +249,7 @@ namespace Solbeno.Compass.Dialogs
 					pin.Normal.Visible = true;
 					pin.Selected.Visible = false;
 
-					pin.ShowWithOpacityAnimation(200);
+					pin.ShowWithOpacityAnimation(200, null);
 					pin.ShowWithSlidingAnimation(ComponentBase.ScreenPosition.Left, 200, null);
 				}
 			}

@@ -158,7 +158,7 @@ namespace Solbeno.Compass.Dialogs
 				} );
 
 				// Close overlay
-				m_filterMenuOverlay.HideWithOpacityAnimation( 300 );
+				m_filterMenuOverlay.HideWithOpacityAnimation( 300, null );
 			}
 		}
 
@@ -304,8 +304,8 @@ namespace Solbeno.Compass.Dialogs
 				viewInfo.BackgroundActiveImageComponent = new Image( null, Image.Scaling.Fill );
 				viewInfo.TextLabelComponent = new Label( viewInfo.Text, Label.eTextPosition.BottomCenter,
 					viewInfo.NormalTextColor );
-				viewInfo.IconComponent = new Image( viewInfo.NormalImageFile, Image.Scaling.FillFirstEdges,
-					heightMeasurement: Measurement.FromPercentHeight( FOOTER_BUTTON_ICON_HEIGHT_PERCENTAGE ) );
+				viewInfo.IconComponent = new Image( viewInfo.NormalImageFile, Image.Scaling.FillFirstEdges, -1, -1,
+					height: Measurement.FromPercentHeight( FOOTER_BUTTON_ICON_HEIGHT_PERCENTAGE ) );
 				m_viewButtons[view] = viewInfo;
 
 				// Button = icon + label
@@ -328,7 +328,7 @@ namespace Solbeno.Compass.Dialogs
 			}
 
 			// Create footer
-			Grid footerContainer = new Grid(heightMeasurement: GetLayoutRelativeDesignHeightMeasurement( FOOTER_HEIGHT + 10 ),
+			Grid footerContainer = new Grid(height: GetLayoutRelativeDesignHeightMeasurement( FOOTER_HEIGHT + 10 ),
 				maxHeight: Measurement.FromMillimeters( FOOTER_HEIGHT_MAX_MM ) );
 			footerContainer.VerticalAlignment = ComponentBase.eVerticalAlignment.Bottom;
 			footerContainer.AddComponent( 0, 0, backgroundImage );
@@ -372,8 +372,8 @@ namespace Solbeno.Compass.Dialogs
 
 					default: buttonText = ""; buttonPosition = DockPanel.Position.Left; break; // just in case ...
 				}
-				buttonInfo.IconComponent = new Image( buttonInfo.NormalImageFile, Image.Scaling.FillFirstEdges,
-					heightMeasurement: Measurement.FromPercentHeight( HEADER_BUTTON_ICON_HEIGHT_PERCENTAGE ) );
+				buttonInfo.IconComponent = new Image( buttonInfo.NormalImageFile, Image.Scaling.FillFirstEdges, -1, -1,
+					height: Measurement.FromPercentHeight( HEADER_BUTTON_ICON_HEIGHT_PERCENTAGE ) );
 				buttonInfo.IconComponent.Margin = new Thickness( GetLayoutRelativeDesignHeight( BUTTON_ICON_MARGINS ), 0 );
 				buttonInfo.TextLabelComponent = new Label( buttonText, Label.eTextPosition.MiddleCenter,
 					buttonInfo.NormalTextColor );
@@ -429,14 +429,14 @@ namespace Solbeno.Compass.Dialogs
 			m_headerSelectedFilterComponent.SetCenterComponent( m_selectedFilterLabelComponent );
 
 			// Create header background/seleted view
-			m_headerSelectedView = new Grid( widthMeasurement: GetLayoutRelativeDesignWidthMeasurement( 292 ),
+			m_headerSelectedView = new Grid( width: GetLayoutRelativeDesignWidthMeasurement( 292 ),
 				maxWidth: Measurement.FromCentimeters( 3 ) );
 			m_headerSelectedView.HorizontalAlignment = ComponentBase.eHorizontalAlignment.Center;
 			m_headerSelectedView.AddComponent( 0, 0, selectedQuadImage );
 			m_headerSelectedView.AddComponent( 0, 0, m_headerSelectedFilterComponent );
 
 			// Create header (includes selected filter which is absolutely positioned
-			m_header = new Grid( heightMeasurement: GetLayoutRelativeDesignHeightMeasurement( HEADER_HEIGHT + 10 ),
+			m_header = new Grid( height: GetLayoutRelativeDesignHeightMeasurement( HEADER_HEIGHT + 10 ),
 				maxHeight: Measurement.FromMillimeters( HEADER_HEIGHT_MAX_MM ) );
 			m_header.VerticalAlignment = ComponentBase.eVerticalAlignment.Top;
 			m_header.AddComponent( 0, 0, navigator );
@@ -494,8 +494,8 @@ namespace Solbeno.Compass.Dialogs
 			m_viewContainer = new Panel();
 			// Header and footer are measured against the current main grid size, so these margins
 			// are fixed at init and are not recomputed if the size changes later.
-			SizeF headerSize = m_header.Measure( mainGrid.ActualWidth, mainGrid.ActualHeight );
-			SizeF footerSize = footerContainer.Measure( mainGrid.ActualWidth, mainGrid.ActualHeight );
+			SizeF headerSize = m_header.Measure( mainGrid.ActualWidth, mainGrid.ActualHeight, true );
+			SizeF footerSize = footerContainer.Measure( mainGrid.ActualWidth, mainGrid.ActualHeight, true );
 			// Subtracts the overlaps so content runs under the transparent 10-unit strips of the
 			// header and footer.
 			m_viewContainer.Margin.Top = headerSize.Height - navigator.Margin.Bottom;
@@ -970,8 +970,8 @@ namespace Solbeno.Compass.Dialogs
 			m_filterMenuContainer.Visible = true;
 
 			// Display
-			m_filterMenu.ShowWithSlidingAnimation( ComponentBase.ScreenPosition.Top, 300 );
-			m_filterMenuOverlay.ShowWithOpacityAnimation( 300 );
+			m_filterMenu.ShowWithSlidingAnimation( ComponentBase.ScreenPosition.Top, 300, null );
+			m_filterMenuOverlay.ShowWithOpacityAnimation( 300, null );
 		}
 
 		#endregion

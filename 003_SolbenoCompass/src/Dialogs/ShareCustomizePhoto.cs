@@ -45,7 +45,7 @@ namespace Solbeno.Compass.Dialogs
         {
             // Postcard files are numbered from 1 while the index is zero-based, so index 0 loads
             // "Postcard1.jpg".
-            Image rendering = new Image(string.Format("Postcard{0}.jpg", m_selectedPostcardIdx+1));
+            Image rendering = new Image(string.Format("Postcard{0}.jpg", m_selectedPostcardIdx+1), Image.Scaling.None);
             Canvas layoutCanvas;
             SizeF renderingSize = rendering.Size;
 
@@ -72,7 +72,7 @@ namespace Solbeno.Compass.Dialogs
 
             // The returned image is the full-resolution card that gets posted, not the preview
             // shown on screen.
-            return layoutCanvas.Render();
+            return layoutCanvas.Render(true);
         }
         
         //---------------------------------------------------------------------

@@ -45,7 +45,7 @@ namespace Solbeno.Compass.Dialogs
 			int i;
 			for (i = 0; i < POST_CARD_COUNT; ++i)
 			{
-				Image image = new Image(string.Format(POST_CARD_PREVIEW_FILE_NAMES, i + 1), Image.Scaling.FillFirstEdges, (int)m_pageWidth);
+				Image image = new Image(string.Format(POST_CARD_PREVIEW_FILE_NAMES, i + 1), Image.Scaling.FillFirstEdges, (int)m_pageWidth, -1);
 				m_pageScroller.AddPage(image);
 			}
 
@@ -81,7 +81,7 @@ namespace Solbeno.Compass.Dialogs
 				int i;
 				for (i = 0; i < POST_CARD_COUNT; ++i)
 				{
-					Image image = new Image(string.Format(POST_CARD_PREVIEW_FILE_NAMES, i + 1), Image.Scaling.FillFirstEdges, (int)m_pageWidth);
+					Image image = new Image(string.Format(POST_CARD_PREVIEW_FILE_NAMES, i + 1), Image.Scaling.FillFirstEdges, (int)m_pageWidth, -1);
 					m_pageScroller.AddPage(image);
 				}
 				

@@ -201,7 +201,7 @@ namespace Solbeno.Compass.Dialogs.MainFragments
                 listItem.Image = new Image(null, Image.Scaling.FillFirstEdges);
                 listItem.ImageOverlay = new Panel(null, null, Color.FromArgb(200, 255, 255, 255));
                 listItem.Title = new Label(string.Empty, Label.eTextPosition.MiddleLeft, Color.Black, 16);
-                listItem.Description = new Label();
+                listItem.Description = new Label(string.Empty, Label.eTextPosition.MiddleLeft, Color.Black);
                 listItem.Distance = new Label(string.Empty, Label.eTextPosition.MiddleRight, Color.Black);
                 listItem.Arrow = new Image(null, Image.Scaling.FillFirstEdges);
                 listItem.Locked = false;

@@ -85,7 +85,7 @@ namespace Solbeno.Compass.Dialogs.MainFragments
             
             if (file.StartsWith("~") && file.EndsWith("pin"))
             {
-                var i = new Image("PanoramaPoiPin.png");
+                var i = new Image("PanoramaPoiPin.png", Image.Scaling.None);
                 var canvas = new Canvas(i.Size.Width, i.Size.Height);
                 canvas.DrawImage(i, 0, 0);
                 image = canvas.Render(true);
@@ -93,7 +93,7 @@ namespace Solbeno.Compass.Dialogs.MainFragments
             else            
             if (file.StartsWith("~") && file.EndsWith("pin-locked"))
             {
-                var i = new Image("PanoramaPoiPinLocked.png");
+                var i = new Image("PanoramaPoiPinLocked.png", Image.Scaling.None);
                 var canvas = new Canvas(i.Size.Width, i.Size.Height);
                 canvas.DrawImage(i, 0, 0);
                 image = canvas.Render(true);
@@ -101,7 +101,7 @@ namespace Solbeno.Compass.Dialogs.MainFragments
             else
             if (file.StartsWith("~") && file.EndsWith("pin-locked-selected"))
             {
-                var i = new Image("PanoramaPoiPinLockedSelected.png");
+                var i = new Image("PanoramaPoiPinLockedSelected.png", Image.Scaling.None);
                 var canvas = new Canvas(i.Size.Width, i.Size.Height);
                 canvas.DrawImage(i, 0, 0);
                 image = canvas.Render(true);
@@ -109,7 +109,7 @@ namespace Solbeno.Compass.Dialogs.MainFragments
             else
             if (file.StartsWith("~") && file.EndsWith("pin-selected"))
             {
-                var i = new Image("PanoramaPoiPinSelected.png");
+                var i = new Image("PanoramaPoiPinSelected.png", Image.Scaling.None);
                 var canvas = new Canvas(i.Size.Width, i.Size.Height);
                 canvas.DrawImage(i, 0, 0);
                 image = canvas.Render(true);
@@ -117,7 +117,7 @@ namespace Solbeno.Compass.Dialogs.MainFragments
             else
             if (file.StartsWith("~") && file.EndsWith("zoom-area"))
             {
-                var i = new Image("PanoramaZoomAreaPin.png");
+                var i = new Image("PanoramaZoomAreaPin.png", Image.Scaling.None);
                 var canvas = new Canvas(i.Size.Width, i.Size.Height);
                 canvas.DrawImage(i, 0, 0);
                 image = canvas.Render(true);
@@ -125,14 +125,14 @@ namespace Solbeno.Compass.Dialogs.MainFragments
             else
             if (file.StartsWith("~") && file.EndsWith("zoom-area-selected"))
             {
-                var i = new Image("PanoramaZoomAreaPinSelected.png");
+                var i = new Image("PanoramaZoomAreaPinSelected.png", Image.Scaling.None);
                 var canvas = new Canvas(i.Size.Width, i.Size.Height);
                 canvas.DrawImage(i, 0, 0);
                 image = canvas.Render(true);
             }
             else
             {
-                image = new Image(null);
+                image = new Image(null, Image.Scaling.None);
 
                 image.SetBitmapImage(ConfigManager.GetPanoramaImage(file));
             }
