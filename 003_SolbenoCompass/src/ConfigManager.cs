@@ -160,8 +160,9 @@ namespace Solbeno.Compass
 			
 			#region Hotspots
 			sb.Append(" \"hotspots\": [");
-			int i;
-			for (i = 0; i < pois.Count; i++)
+			// Each pin but the first is preceded by a comma, whichever loop writes it.
+			int pinCount = 0;
+			for (int i = 0; i < pois.Count; i++)
 			{
 				PoiConfigBase.Poi poi = pois[i];
 				// chech id POI has a ZoomArea ==> create it only on ZoomArea
@@ -173,6 +174,7 @@ namespace Solbeno.Compass
 					// Determine if content is locked
 					bool bIsLocked = App.ContentLocked ? poi.locked : false;
 					// Pin
+					if (pinCount++ > 0) { sb.Append(","); }
 					sb.Append("{");
 					sb.Append(" \"id\":" + poi.id + ",");
 					sb.Append(" \"name\":\"" + poi.name + "\",");
@@ -196,16 +198,13 @@ namespace Solbeno.Compass
 					sb.Append("  \"alpha\": 1.0,");
 					sb.Append("  \"alpha-over\": 1.0");
 					sb.Append("}");
-					if (i < pois.Count - 1) { sb.Append(","); }
 				}
 			}
-			// After the POI loop, i equals pois.Count, so i > 0 means the POI section was
-			// non-empty. The comma then separates it from the first zoom area entry.
-			if (i > 0 && m_zoomAreas.Count > 0) { sb.Append(","); }
 			for (int j = 0; j < m_zoomAreas.Count; j++)
 			{
 				PoiConfigBase.ZoomArea zoomArea = m_zoomAreas[j];
 				// Pin
+				if (pinCount++ > 0) { sb.Append(","); }
 				sb.Append("{");
 				sb.Append(" \"id\":" + (zoomArea.id + ZOOM_AREA_ID_OFFSET) + ",");
 				sb.Append(" \"name\":\"" + zoomArea.id.ToString() + "\",");
@@ -218,7 +217,6 @@ namespace Solbeno.Compass
 				sb.Append(" \"alpha\": 1.0,");
 				sb.Append(" \"alpha-over\": 1.0");
 				sb.Append("}");
-				if (j < m_zoomAreas.Count - 1) { sb.Append(","); }
 			}
 			sb.Append(" ]");
 			#endregion

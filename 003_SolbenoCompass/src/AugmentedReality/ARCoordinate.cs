@@ -67,7 +67,7 @@ namespace Solbeno.Compass.AugmentedReality
             // Combines ground distance and altitude difference; e.g. 300 m ground and 40 m height
             // give sqrt(90000 + 1600) ≈ 302.7 m.
             this.RadialDistance = Math.Sqrt(Math.Pow(origin.Altitude - m_geoLocation.Altitude, 2) + Math.Pow(distance, 2));
-            calcInc = Math.Sin(Math.Abs(origin.Altitude - m_geoLocation.Altitude) / this.RadialDistance);
+            calcInc = Math.Asin(Math.Abs(origin.Altitude - m_geoLocation.Altitude) / this.RadialDistance);
 
             // A target below the origin gets a negative inclination.
             if (origin.Altitude > m_geoLocation.Altitude)
