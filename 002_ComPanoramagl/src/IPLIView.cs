@@ -3,7 +3,6 @@ using Android.Runtime;
 using Javax.Microedition.Khronos.Opengles;
 using Com.Panoramagl.Enumeration;
 using Com.Panoramagl.Ios.Enumeration;
-using Com.Panoramagl.Loaders;
 using Com.Panoramagl.Structs;
 using Com.Panoramagl.Transitions;
 

@@ -3,7 +3,7 @@ using Android.Runtime;
 namespace Com.Panoramagl {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.panoramagl']/interface[@name='PLIObject']"
 	[global::Android.Runtime.Register ("com/panoramagl/PLIObject", "", "Com.Panoramagl.IPLIObjectInvoker")]
-	public interface IPLIObject : global::Android.Runtime.IJavaObject {
+	public partial interface IPLIObject : global::Android.Runtime.IJavaObject {
 		/// <summary>
 		/// Each property accessor is bound to a Java getter or setter by name and JNI signature,
 		/// and the third string names the handler on IPLIObjectInvoker in PanoramaGL.MD. Renaming

@@ -16,7 +16,7 @@ namespace Com.Panoramagl.Hotspots
 	/// branches on the runtime type.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/panoramagl/hotspots/PLHotspot", DoNotGenerateAcw=true)]
-	public class PLHotspot : global::Com.Panoramagl.Hotspots.PLSceneElement {
+	public class PLHotspot : global::Com.Panoramagl.PLSceneElement {
 
 		/// <summary>
 		/// Filled on first use by JNIEnv.FindClass through the ref parameter and reused after that.

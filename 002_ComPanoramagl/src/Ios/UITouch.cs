@@ -5,7 +5,7 @@ using Com.Panoramagl.Ios.Structs;
 namespace Com.Panoramagl.Ios
 {
 	[global::Android.Runtime.Register("com/panoramagl/ios/UITouch", DoNotGenerateAcw=true)]
-	public class UITouch : global::Java.Lang.Object, global::Com.Panoramagl.Ios.IPLIReleaseView {
+	public class UITouch : global::Java.Lang.Object, global::Com.Panoramagl.IPLIReleaseView {
 		internal static new IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {

@@ -6,7 +6,6 @@ using Javax.Microedition.Khronos.Opengles;
 using Com.Panoramagl;
 using Com.Panoramagl.Structs;
 using Com.Panoramagl.Transitions;
-using Com.Panoramagl.Loaders;
 using Com.Panoramagl.Ios.Structs;
 
 namespace Com.Panoramagl.Opengl.Matrix

@@ -414,5 +414,17 @@ namespace Com.Panoramagl.Opengl.Matrix
 			global::Java.Nio.Buffer p8 = global::Java.Lang.Object.GetObject<global::Java.Nio.Buffer> (native_p8, JniHandleOwnership.DoNotTransfer);
 			__this.GlTexImage2D (p0, p1, p2, p3, p4, p5, p6, p7, p8);
 		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.panoramagl.opengl.matrix']/class[@name='MatrixTrackingGL']/method[@name='glTexImage2D' and count(parameter)=9]"
+		[Register ("glTexImage2D", "(IIIIIIIILjava/nio/Buffer;)V", "GetGlTexImage2D_IIIIIIIILjava_nio_Buffer_Handler")]
+		public virtual void GlTexImage2D (int p0, int p1, int p2, int p3, int p4, int p5, int p6, int p7, global::Java.Nio.Buffer p8)
+		{
+			if (id_glTexImage2D_IIIIIIIILjava_nio_Buffer_ == IntPtr.Zero)
+				id_glTexImage2D_IIIIIIIILjava_nio_Buffer_ = JNIEnv.GetMethodID (class_ref, "glTexImage2D", "(IIIIIIIILjava/nio/Buffer;)V");
+			if (((object) this).GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod  (Handle, id_glTexImage2D_IIIIIIIILjava_nio_Buffer_, new JValue (p0), new JValue (p1), new JValue (p2), new JValue (p3), new JValue (p4), new JValue (p5), new JValue (p6), new JValue (p7), new JValue (p8));
+			else
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_glTexImage2D_IIIIIIIILjava_nio_Buffer_, new JValue (p0), new JValue (p1), new JValue (p2), new JValue (p3), new JValue (p4), new JValue (p5), new JValue (p6), new JValue (p7), new JValue (p8));
+		}
 	}
 }

@@ -55,7 +55,7 @@ namespace Java.Lang
 					s_peers.Remove(m_handle);
 				m_handle = value;
 				if (value != IntPtr.Zero)
-					s_peers[value] = this;
+					s_peers.TryAdd(value, this);
 			}
 		}
 
@@ -68,19 +68,24 @@ namespace Java.Lang
 
 		public static T GetObject<T>(IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
 		{
+			return (T)GetObject(handle, transfer, typeof(T));
+		}
+
+		/// <summary>The registered peer of a handle if it is a <paramref name="type"/>, else a new one made by the type's (or its Invoker's) (IntPtr, JniHandleOwnership) ctor.</summary>
+		internal static IJavaObject GetObject(IntPtr handle, JniHandleOwnership transfer, Type type)
+		{
 			if (handle == IntPtr.Zero)
 				return null;
 			Object peer = PeekObject(handle);
-			if (peer is T t)
-				return t;
-			Type type = typeof(T);
+			if (type.IsInstanceOfType(peer))
+				return peer;
 			if (type.IsInterface || type.IsAbstract)
 				type = type.Assembly.GetType(type.FullName + "Invoker") ?? type;
 			ConstructorInfo ctor = type.GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
 				new[] { typeof(IntPtr), typeof(JniHandleOwnership) }, null);
 			if (ctor == null)
 				return null;
-			return (T)ctor.Invoke(new object[] { handle, transfer });
+			return (IJavaObject)ctor.Invoke(new object[] { handle, transfer });
 		}
 
 		public static T GetObject<T>(IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
