@@ -32,7 +32,7 @@ namespace System.Layout
 		private int m_width;
 		private int m_height;
 		private Bitmap m_destinationBitmap;
-		private Canvas m_canvas;
+		private Android.Graphics.Canvas m_canvas;
 		private Image m_destinationImage;
 
 		/// <summary>

@@ -126,11 +126,11 @@ namespace System.Layout.Controls
 		}
 		
 		/// <summary>
-		/// Only the native label is updated; GetTextPosition keeps returning the value given to the
-		/// constructor.
+		/// The position is kept for GetTextPosition and passed on to the native label.
 		/// </summary>
 		public void SetTextPosition(Label.eTextPosition textPosition)
 		{
+			m_textPosition = textPosition;
 			m_nativeLabel.SetTextPosition(textPosition);
 		}
 		#endregion

@@ -103,7 +103,7 @@ namespace System.Layout.Panels
 				{
 					width = Math.Max(ActualWidth - Padding.Right - x - (positionInCellTotal.Width - positionInCell.Width), width);
 				}
-				else if (NativeApp.Platform == NativeApp.ePlatform.Android && cell.ColIdx < ColumnCount && cell.Component.Width == null && cell.Component.HorizontalAlignment == ComponentBase.eHorizontalAlignment.Stretch)
+				else if (NativeApp.Platform == NativeApp.OS.Android && cell.ColIdx < ColumnCount && cell.Component.Width == null && cell.Component.HorizontalAlignment == ComponentBase.eHorizontalAlignment.Stretch)
 				{
 					width = (float)(Math.Round(Padding.Left + (cell.ColIdx + 1) * cellWidth + positionInCell.X, 0) - Math.Round(x, 0));
 				}
@@ -114,7 +114,7 @@ namespace System.Layout.Panels
 				{
 					height = Math.Max(ActualHeight - Padding.Bottom - y - (positionInCellTotal.Height - positionInCell.Height), height);
 				}
-				else if (NativeApp.Platform == NativeApp.ePlatform.Android && cell.RowIdx < RowCount && cell.Component.Height == null && cell.Component.VerticalAlignment == ComponentBase.eVerticalAlignment.Stretch)
+				else if (NativeApp.Platform == NativeApp.OS.Android && cell.RowIdx < RowCount && cell.Component.Height == null && cell.Component.VerticalAlignment == ComponentBase.eVerticalAlignment.Stretch)
 				{
 					height = (float)(Math.Round(Padding.Top + (cell.RowIdx + 1) * cellHeight + positionInCell.Y, 0) - Math.Round(y, 0));
 				}
