@@ -6,17 +6,3 @@ namespace Java.Util
 	{
 	}
 }
-
-namespace Android.Util
-{
-	internal static class NamespaceMark
-	{
-	}
-}
-
-namespace Android.Widget
-{
-	internal static class NamespaceMark
-	{
-	}
-}
