@@ -20,7 +20,7 @@ using Dialog = System.Layout.Dialog;
 
 namespace Solbeno.Compass.Dialogs
 {
-    [Activity(ScreenOrientation = ScreenOrientation.Portrait, WindowSoftInputMode = SoftInput.AdjustPan)]
+    [Android.App.Activity(ScreenOrientation = ScreenOrientation.Portrait, WindowSoftInputMode = SoftInput.AdjustPan)]
     class BonusContent : HeaderDialogBase
     {
         ButtonComponent m_manualCodeOkButton;

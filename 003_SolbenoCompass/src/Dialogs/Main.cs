@@ -419,8 +419,8 @@ namespace Solbeno.Compass.Dialogs
 			m_selectedFilterLabelComponent = new Label( string.Empty, Label.eTextPosition.MiddleLeft,
 				COLOR_BUTTON_TEXT_ACTIVE );
 			m_selectedFilterLabelComponent.Margin.Left = Measurement.GetMeasuredPixelsFromMilimeters( 2, Measurement.Axis2D.X );
-			Image arrowImage = new Image( "ArrowDownActive.png", Image.Scaling.FillFirstEdges,
-				heightMeasurement: Measurement.FromPercentHeight( HEADER_BUTTON_ICON_HEIGHT_PERCENTAGE ) );
+			Image arrowImage = new Image( "ArrowDownActive.png", Image.Scaling.FillFirstEdges, -1, -1,
+				height: Measurement.FromPercentHeight( HEADER_BUTTON_ICON_HEIGHT_PERCENTAGE ) );
 			arrowImage.Margin.Right = m_selectedFilterIconComponent.Margin.Left;
 			m_headerSelectedFilterComponent = new DockPanel();
 			m_headerSelectedFilterComponent.TouchEventsEnabled = true;

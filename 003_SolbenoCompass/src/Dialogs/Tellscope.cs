@@ -35,7 +35,7 @@ namespace Solbeno.Compass.Dialogs
 
             DockPanel bodyPanel1 = new DockPanel();
             bodyPanel1.Margin = new Thickness(PoiDetails.SECTION_PADDING_LEFT_RIGHT, 0.0f);
-            PoiDetails.AddSection(bodyPanel1, PoiDetails.SectionType.VerticalLayout, "Experience beyond reality", out headingTitle, "ixtabex technologie develops interactive multimedia products and content integration software to create informative and rewarding customer experiences.\n\nOur high-resolution interactive digital TELL:SCOPE captures cityscape and panoramic views from observation decks, high-rises and skyscrapers using augmented reality.\n\nThe visual detail attainable with TELL:SCOPE's powerful zoom is enhanced by the information displayed directly on the view. Labels clearly identify numerous historical landmarks, museums, and other places of interest, with an option to expand the label and obtain additional information (available in different languages).\n\nTELL:SCOPE comes with a mobile application offering complementary features to further enhance the customer experience.", out bodyText);
+            PoiDetails.AddSection(bodyPanel1, PoiDetails.SectionType.VerticalLayout, "Experience beyond reality", out headingTitle, "ixtabex technologie develops interactive multimedia products and content integration software to create informative and rewarding customer experiences.\n\nOur high-resolution interactive digital TELL:SCOPE captures cityscape and panoramic views from observation decks, high-rises and skyscrapers using augmented reality.\n\nThe visual detail attainable with TELL:SCOPE's powerful zoom is enhanced by the information displayed directly on the view. Labels clearly identify numerous historical landmarks, museums, and other places of interest, with an option to expand the label and obtain additional information (available in different languages).\n\nTELL:SCOPE comes with a mobile application offering complementary features to further enhance the customer experience.", out bodyText, false);
 
             mainPanel.AddEdgeComponent(DockPanel.Position.Top, bodyPanel1);
 
@@ -43,7 +43,7 @@ namespace Solbeno.Compass.Dialogs
 
             DockPanel bodyPanel2 = new DockPanel();
             bodyPanel2.Margin = new Thickness(PoiDetails.SECTION_PADDING_LEFT_RIGHT, 0.0f);
-            PoiDetails.AddSection(bodyPanel2, PoiDetails.SectionType.VerticalLayout, "Views", out headingTitle, "The panoramas can be seen from different perspectives:\n - Live\n - Clearview day\n - Clearview night\n - Sunrise view\n - Sunset view\n - Historical view", out bodyText);
+            PoiDetails.AddSection(bodyPanel2, PoiDetails.SectionType.VerticalLayout, "Views", out headingTitle, "The panoramas can be seen from different perspectives:\n - Live\n - Clearview day\n - Clearview night\n - Sunrise view\n - Sunset view\n - Historical view", out bodyText, false);
 
             mainPanel.AddEdgeComponent(DockPanel.Position.Top, bodyPanel2);
             

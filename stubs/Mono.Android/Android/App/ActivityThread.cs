@@ -26,6 +26,9 @@ namespace Android.App
 		static string s_package;
 		internal static Application s_application;
 
+		/// <summary>Where the app's private files (shared preferences) are kept; beside the program unless set.</summary>
+		public static string DataDirectory { get; set; } = System.IO.Path.Combine(AppContext.BaseDirectory, "data");
+
 		/// <summary>The activity on top, or null when none is open.</summary>
 		public static Activity Current
 		{

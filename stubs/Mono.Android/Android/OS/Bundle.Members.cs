@@ -21,3 +21,29 @@ namespace Android.OS
 		}
 	}
 }
+
+namespace Android.OS
+{
+	public sealed partial class Bundle
+	{
+		public void PutString(string key, string value)
+		{
+			m_values[key] = value;
+		}
+
+		public string GetString(string key)
+		{
+			return m_values.TryGetValue(key, out object value) ? value as string : null;
+		}
+
+		public void PutByteArray(string key, byte[] value)
+		{
+			m_values[key] = value;
+		}
+
+		public byte[] GetByteArray(string key)
+		{
+			return m_values.TryGetValue(key, out object value) ? value as byte[] : null;
+		}
+	}
+}

@@ -16,7 +16,7 @@ namespace Android.Views
 		internal ViewGroup m_parent;
 		internal Window m_window;
 		internal int m_id;
-		internal Animation m_animation;
+		internal Animations.Animation m_animation;
 		internal int m_paddingLeft, m_paddingTop, m_paddingRight, m_paddingBottom;
 		ViewGroup.LayoutParams m_layoutParams;
 		Dictionary<int, Java.Lang.Object> m_tags;
@@ -230,7 +230,7 @@ namespace Android.Views
 		/// The animation runs (start, then end) when the UI queue is next drained; no time passes. With FillAfter it
 		/// stays on the view, and its end state (alpha, offset) holds until it is cleared or replaced.
 		/// </summary>
-		public void StartAnimation(Animation animation)
+		public void StartAnimation(Animations.Animation animation)
 		{
 			m_animation = animation;
 			animation.m_ended = false;
