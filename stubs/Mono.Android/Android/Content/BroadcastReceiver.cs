@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android's Android.Content.BroadcastReceiver, [BroadcastReceiver] and IntentFilter. Receivers
+// Stand-in for Mono.Android's Android.Content.BroadcastReceiver and IntentFilter. Receivers
 // registered with Context.RegisterReceiver get the stand-in device's broadcasts (Android.App.Device).
 using System;
 
@@ -11,11 +11,6 @@ namespace Android.Content
 		}
 
 		public abstract void OnReceive(Context context, Intent intent);
-	}
-
-	[AttributeUsage(AttributeTargets.Class)]
-	public sealed partial class BroadcastReceiverAttribute : Attribute
-	{
 	}
 
 	public partial class IntentFilter : Java.Lang.Object
