@@ -190,7 +190,7 @@ namespace Android.App
 				{
 					if (!registration.Filter.HasAction(ConnectivityManager.ConnectivityAction))
 						continue;
-					Intent intent = new Intent();
+					Intent intent = new Intent(ConnectivityManager.ConnectivityAction);
 					intent.PutExtra(ConnectivityManager.ExtraNetworkInfo, network);
 					registration.Receiver.OnReceive(registration.Context, intent);
 				}
