@@ -23,6 +23,12 @@ namespace Solbeno.Compass.Tests
 			LayoutReferenceDesignWidth = 320;
 			LayoutReferenceDesignHeight = 480;
 		}
+
+		/// <summary>Drops the app object, as a new process starts without one; the next screen makes its own.</summary>
+		public static void Reset()
+		{
+			typeof(AppBase).GetField("m_this", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
+		}
 	}
 
 	public class Screen : Dialog
@@ -36,6 +42,7 @@ namespace Solbeno.Compass.Tests
 		public static Screen Launch(Action<Screen, Grid> build)
 		{
 			Build = build;
+			TestApp.Reset();
 			return (Screen)ActivityThread.Launch(typeof(Screen));
 		}
 
