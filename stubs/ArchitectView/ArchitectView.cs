@@ -1,7 +1,7 @@
 // Stand-in for the AR SDK's ArchitectView (Java com/belledex/architect/ArchitectView) and its ArchitectConfig.
 // A plain View: nothing is rendered. It keeps the config it was created with, the page it loaded, the JavaScript
 // it was sent, the location it was given and its URL listeners; InvokeUrl plays the page opening a URL.
-// The stand-in has no device check yet: IsDeviceSupported answers true.
+// IsDeviceSupported asks the stand-in device for a camera.
 using System.Collections.Generic;
 using Android.Content;
 
@@ -27,9 +27,10 @@ namespace Com.Belledex.Architect
 		{
 		}
 
+		/// <summary>The view renders over the camera: a device without one is not supported.</summary>
 		public static bool IsDeviceSupported(Context context)
 		{
-			return true;
+			return Android.Hardware.Camera.NumberOfCameras > 0;
 		}
 
 		public ArchitectConfig Config { get; private set; }

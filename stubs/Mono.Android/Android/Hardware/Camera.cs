@@ -16,6 +16,11 @@ namespace Android.Hardware
 			m_verticalViewAngle = verticalViewAngle;
 		}
 
+		public static int NumberOfCameras
+		{
+			get { return Device.OpenCamera() == null ? 0 : 1; }
+		}
+
 		/// <summary>Null when the device has no camera.</summary>
 		public static Camera Open()
 		{
