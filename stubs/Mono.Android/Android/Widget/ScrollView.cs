@@ -1,6 +1,6 @@
 // Stand-in for Mono.Android's Android.Widget.ScrollView and HorizontalScrollView. The scroll position is kept and
 // held inside the content, as Android clamps it; a smooth scroll arrives at once. A scroll view with content takes
-// the gestures its children leave.
+// the gestures its children leave, and a drag scrolls it.
 using System;
 using Android.Content;
 using Android.Views;
@@ -24,8 +24,14 @@ namespace Android.Widget
 			ScrollWithin(this, x, y);
 		}
 
+		float m_dragY;
+
+		/// <summary>A drag scrolls the content by the distance the finger moved.</summary>
 		public override bool OnTouchEvent(MotionEvent e)
 		{
+			if (e.Action == MotionEventActions.Move)
+				ScrollTo(ScrollX, ScrollY + (int)(m_dragY - e.RawY));
+			m_dragY = e.RawY;
 			return m_children.Count > 0;
 		}
 
@@ -66,8 +72,14 @@ namespace Android.Widget
 			ScrollView.ScrollWithin(this, x, y);
 		}
 
+		float m_dragX;
+
+		/// <summary>A drag scrolls the content by the distance the finger moved.</summary>
 		public override bool OnTouchEvent(MotionEvent e)
 		{
+			if (e.Action == MotionEventActions.Move)
+				ScrollTo(ScrollX + (int)(m_dragX - e.RawX), ScrollY);
+			m_dragX = e.RawX;
 			return m_children.Count > 0;
 		}
 	}
