@@ -192,7 +192,11 @@ namespace Solbeno.Compass
                 }
 
                 m_belledex.Visibility = Android.Views.ViewStates.Invisible;
-                ((Android.Views.IViewManager)m_belledex.Parent).RemoveView(m_belledex);
+                // Main frees its fragments' panels before destroying them, which already detached the view.
+                if (m_belledex.Parent != null)
+                {
+                    ((Android.Views.IViewManager)m_belledex.Parent).RemoveView(m_belledex);
+                }
                 m_belledex.OnDestroy();
                 m_belledex = null;
             });
