@@ -2,6 +2,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text.RegularExpressions;
 using Android.App;
 
@@ -19,6 +20,8 @@ namespace Solbeno.Compass.Tests
 		{
 			if (!keepData)
 				ActivityThread.DataDirectory = Path.Combine(Path.GetTempPath(), "solbeno-tests", Guid.NewGuid().ToString("N"));
+			// The last app's Wi-Fi monitor ends with its process.
+			((ContentUnlockerService)typeof(App).GetField("m_contentUnlocker", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null))?.Stop();
 			Device.Reset();
 			TestApp.Reset();
 			return Host.Commands.Start();

@@ -63,6 +63,7 @@ namespace Solbeno.Compass.Tests
 		public void OutsideTheLiveViewLoadsTheArPageWhoseDetailLinkOpensThePoi()
 		{
 			AppDriver.Start();
+			Device.SetCamera(60f, 45f);   // the AR view renders over the camera
 			AppDriver.Tap("Views");
 			object info = SelectLiveView();
 			ArchitectView ar = (ArchitectView)Field(Field(Field(info, "ViewFragment"), "m_belledex"), "m_belledex");
