@@ -2,6 +2,7 @@
 // No Java VM runs here: each new object gets a fresh non-zero handle, and GetObject finds the peer again by it.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using Android.Runtime;
 
@@ -71,7 +72,7 @@ namespace Java.Lang
 			return (T)GetObject(handle, transfer, typeof(T));
 		}
 
-		/// <summary>The registered peer of a handle if it is a <paramref name="type"/>, else a new one made by the type's (or its Invoker's) (IntPtr, JniHandleOwnership) ctor.</summary>
+		/// <summary>The registered peer of a handle if it is a <paramref name="type"/>, else a new one made by the (IntPtr, JniHandleOwnership) ctor of the type bound to its Java class, or of the type (or its Invoker).</summary>
 		internal static IJavaObject GetObject(IntPtr handle, JniHandleOwnership transfer, Type type)
 		{
 			if (handle == IntPtr.Zero)
@@ -79,6 +80,9 @@ namespace Java.Lang
 			Object peer = PeekObject(handle);
 			if (type.IsInstanceOfType(peer))
 				return peer;
+			// The binding of the object's own Java class, when it is a kind of the type asked for (as a PLHotspot in a list of PLSceneElement).
+			string javaClass = JavaHeap.State(handle).Class;
+			type = Array.Find(type.Assembly.GetTypes(), t => type.IsAssignableFrom(t) && t.GetCustomAttributes<RegisterAttribute>(false).Any(r => r.Name == javaClass)) ?? type;
 			if (type.IsInterface || type.IsAbstract)
 				type = type.Assembly.GetType(type.FullName + "Invoker") ?? type;
 			ConstructorInfo ctor = type.GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
