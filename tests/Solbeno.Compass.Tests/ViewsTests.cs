@@ -1,7 +1,10 @@
 // Views (Main): the panorama with its hotspots, the filter menu, the map and the landmarks list.
 using System.Layout;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Android.App;
+using Android.Gms.Maps;
+using Android.Gms.Maps.Model;
 using Com.Panoramagl;
 using Com.Panoramagl.Hotspots;
 using Xunit;
@@ -17,6 +20,13 @@ namespace Solbeno.Compass.Tests
 			if (component.NativeComponent?.View is T view)
 				return view;
 			return (component as PanelBase)?.GetChildren<ComponentBase>().Select(c => FindView<T>(c)).FirstOrDefault(v => v != null);
+		}
+
+		/// <summary>The POI names shown on the screen, in screen order.</summary>
+		internal static string[] PoiNames(string screen)
+		{
+			string[] names = { "Tower Bridge", "Tower of London", "St Paul's Cathedral", "Southwark Cathedral", "The Monument", "Tate Modern", "London Eye", "HMS Belfast" };
+			return Regex.Matches(screen, "\"(.*)\"\\n").Select(m => m.Groups[1].Value).Where(names.Contains).ToArray();
 		}
 
 		static string ClickHotspot(PLView view, long id)
@@ -52,6 +62,73 @@ namespace Solbeno.Compass.Tests
 			Assert.Contains("  FrameLayoutEx 371,666 31x41\n", screen);
 			screen = AppDriver.Run("tap 230 410");
 			Assert.Contains("\"Tower of London\"", screen);
+		}
+
+		[Fact]
+		public void FilterMenuSwitchesAllTop10AndFavoritesAndTheViewsFollow()
+		{
+			AppDriver.Start();
+			AppDriver.Tap("Views");
+			PLView view = FindView<PLView>();
+			string screen = AppDriver.Tap("All");
+			Assert.Contains("\"Top 10\"", screen);
+			Assert.Contains("\"Favorites\"", screen);
+
+			screen = AppDriver.Tap("Top 10");
+			Assert.DoesNotContain("\"Favorites\"", screen);
+			// Pins of POIs outside the filter hide; the zoom area's stays.
+			Assert.Equal(new[] { true, true, false, true, false, true, true }, view.Panorama.Elements.Select(e => e.Visible));
+
+			screen = AppDriver.Tap("Landmarks");
+			Assert.Equal(new[] { "London Eye", "St Paul's Cathedral", "The Monument", "Tower Bridge", "Tower of London" }, PoiNames(screen));
+			AppDriver.Tap("Top 10");
+			screen = AppDriver.Tap("Favorites");
+			// No favourites yet on fresh data.
+			Assert.Empty(PoiNames(screen));
+			Assert.Contains("\"Favorites\"", screen);
+		}
+
+		[Fact]
+		public void MapShowsTheFilteredPoisAndTheBuildingAndOpensTheirPages()
+		{
+			AppDriver.Start();
+			AppDriver.Tap("Views");
+			AppDriver.Tap("All");
+			AppDriver.Tap("Top 10");
+			AppDriver.Tap("Map");
+			GoogleMap map = FindView<MapView>().Map;
+
+			Assert.Equal(new[] { "London Eye", "St Paul's Cathedral", "The Monument", "Tower Bridge", "Tower of London", "Skyline Tower" },
+				map.Markers.Select(m => m.Title));
+			Assert.Equal(new[] { Resource.Drawable.SpotlightPoiRed, Resource.Drawable.SpotlightHomeGreen },
+				map.Markers.Select(m => m.Icon.ResourceId).Distinct());
+			Assert.Equal((51.5055, -0.0754), (map.Markers[3].Position.Latitude, map.Markers[3].Position.Longitude));
+			Assert.Equal((51.50433, -0.086707, 15f), (map.CameraPosition.Target.Latitude, map.CameraPosition.Target.Longitude, map.CameraPosition.Zoom));
+
+			map.ClickInfoWindow(map.Markers[3]);
+			Assert.Contains("\"Tower Bridge Road, London SE1 2UP\"", AppDriver.Run(""));
+			AppDriver.Run("back");
+			map.ClickInfoWindow(map.Markers.Last());
+			string screen = AppDriver.Run("");
+			Assert.StartsWith("Solbeno.Compass.Dialogs.Discover", screen);
+			Assert.Contains("\"Already an icon\"", screen);
+		}
+
+		[Fact]
+		public void LandmarksListsThePoisByNameWithTheirDistanceFromTheGpsFixAndOpensTheirDetails()
+		{
+			AppDriver.Start();
+			AppDriver.Tap("Views");
+			AppDriver.Run("gps 51.5081 -0.0759 20");
+			string screen = AppDriver.Tap("Landmarks");
+
+			Assert.Equal(new[] { "HMS Belfast", "London Eye", "Southwark Cathedral", "St Paul's Cathedral", "Tate Modern", "The Monument" }, PoiNames(screen));
+			Assert.Contains("\"HMS Belfast\"\n            TextView 157,183 411x17 \"410 m (1344 ft)\"", screen);
+			Assert.Contains("\"981 m (3220 ft)\"", screen);
+
+			screen = AppDriver.Tap("London Eye");
+			Assert.StartsWith("Solbeno.Compass.Dialogs.PoiDetails", screen);
+			Assert.Contains("\"Riverside Building, County Hall, London SE1 7PB\"", screen);
 		}
 	}
 }
