@@ -29,7 +29,8 @@ namespace Solbeno.Compass.Tests
 			return Regex.Matches(screen, "\"(.*)\"\\n").Select(m => m.Groups[1].Value).Where(names.Contains).ToArray();
 		}
 
-		static string ClickHotspot(PLView view, long id)
+		/// <summary>A click on the hotspot with this id, as the renderer reports it.</summary>
+		internal static string ClickHotspot(PLView view, long id)
 		{
 			PLSceneElement hotspot = view.Panorama.Elements.First(e => e.Identifier == id);
 			ActivityThread.Current.RunOnUiThread(() => view.Listener.OnDidClickHotspot(view, (PLHotspot)hotspot, null, null));
