@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using Android.App;
 using Android.Gms.Maps;
-using Android.Gms.Maps.Model;
 using Com.Panoramagl;
 using Com.Panoramagl.Hotspots;
 using Xunit;
