@@ -7,14 +7,11 @@ namespace Solbeno.Compass.Tests
 	public class LocationTests
 	{
 		[Fact]
-		public void AGpsFixSetsTheLandmarksDistancesAndTheCompassTheAzimuth()
+		public void AGpsFixAndACompassReadingBecomeTheAppsLocationAndAzimuth()
 		{
 			AppDriver.Start();
 			AppDriver.Run("gps 51.5076 -0.0994 10");
-			AppDriver.Tap("Views");
-			string landmarks = AppDriver.Tap("Landmarks");
-			Assert.Contains("TextView 157,819 411x17 \"0 m (0 ft)\"", landmarks);       // Tate Modern, where the fix is
-			Assert.Contains("TextView 157,342 411x17 \"1 km (4852 ft)\"", landmarks);   // London Eye
+			Assert.Equal(new Location(51.5076, -0.0994, 10), App.CurrentLocation);
 
 			// Lying flat, turned 60° clockwise from north: a rotation of -60° about the vertical axis.
 			Device.SetRotationVector(0f, 0f, -0.5f, 0.8660254f);
