@@ -45,17 +45,6 @@ namespace Android.App
 			Broadcast(network);
 		}
 
-		/// <summary>The device leaves its Wi-Fi network: no network is active; the connectivity broadcast follows.</summary>
-		public static void LeaveWifi()
-		{
-			lock (s_lock)
-			{
-				s_wifi = null;
-				s_network = null;
-			}
-			Broadcast(new NetworkInfo(ConnectivityType.Wifi, false));
-		}
-
 		/// <summary>A GPS fix: it becomes the last known location and goes to every GPS listener.</summary>
 		public static void SetLocation(double latitude, double longitude, double altitude)
 		{
