@@ -1,5 +1,6 @@
 // The host program: `dotnet run --project stubs/Host`, then one command a line on standard input.
 using System;
+using Android.App;
 
 namespace Host
 {
@@ -7,6 +8,8 @@ namespace Host
 	{
 		static int Main()
 		{
+			// The device has a camera, as a phone has (fields of view in degrees).
+			Device.SetCamera(60f, 45f);
 			Console.WriteLine(Commands.Start());
 			string line;
 			while ((line = Console.ReadLine()) != null && line.Trim() != "quit")

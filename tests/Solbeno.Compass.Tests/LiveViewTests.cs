@@ -1,87 +1,71 @@
-// The live views, which Main's footer offers no button for: Main.SelectView(ViewType.Live) opens the list of POIs
-// in front of the user in the building, and the AR view outside it. ARCoordinate places a point for the AR view.
+// The live views behind Main's Compass button: the list of POIs in front of the user in the building, and the AR
+// view outside it; POI details' Locate shows one POI in the AR view. ARCoordinate places a point for the AR view.
 using System;
 using System.Linq;
-using System.Reflection;
 using Android.App;
-using Com.Belledex.Architect;
 using Solbeno.Compass.AugmentedReality;
-using Solbeno.Compass.Dialogs;
 using Xunit;
 
 namespace Solbeno.Compass.Tests
 {
 	public class LiveViewTests
 	{
-		static object Field(object target, string name)
+		static string[] Ahead(string screen)
 		{
-			return target.GetType().GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
-		}
-
-		/// <summary>
-		/// Main.SelectView(Live) on the UI thread; Main only selects views it has a footer entry for, so the entry is
-		/// made first as its footer loop makes one, without a button on the screen. Returns the entry.
-		/// </summary>
-		static object SelectLiveView()
-		{
-			Main main = (Main)ActivityThread.Current;
-			Type infoType = typeof(Main).GetNestedType("ViewButtonInfo", BindingFlags.NonPublic);
-			object info = Activator.CreateInstance(infoType);
-			foreach (string image in new[] { "IconComponent", "BackgroundSelectedImageComponent", "BackgroundActiveImageComponent" })
-				infoType.GetField(image).SetValue(info, new System.Layout.Controls.Image(null, System.Layout.Controls.Image.Scaling.Fill));
-			infoType.GetField("TextLabelComponent").SetValue(info, new System.Layout.Controls.Label("Compass", System.Layout.Controls.Label.eTextPosition.BottomCenter, System.Drawing.Color.White));
-			((System.Collections.IDictionary)Field(main, "m_viewButtons"))[Main.ViewType.Live] = info;
-			main.SelectView(Main.ViewType.Live);
-			ActivityThread.RunPending(300);
-			return info;
+			return ViewsTests.PoiNames(screen.Substring(screen.IndexOf("ListView ")));
 		}
 
 		[Fact]
-		public void InTheBuildingTheLiveViewListsThePoisAheadNearestFirst()
+		public void InTheBuildingTheCompassListsThePoisAheadNearestFirst()
 		{
 			AppDriver.Start();
 			AppDriver.Tap("Views");
 			AppDriver.Run("wifi TheView 0014BFF3E20F");
 			AppDriver.Tap("Close");
-			Device.SetRotationVector(0f, 0f, -0.5f, 0.8660254f);   // azimuth 60°
 			for (int i = 0; i < 60 && !App.UserIsInBuilding; i++)  // the Wi-Fi monitor polls every 5 s
 				ActivityThread.RunPending(100);
 			Assert.True(App.UserIsInBuilding);
 
-			SelectLiveView();
-			AppDriver.Tap("Close");   // the compass warning, shown once
-			string screen = ActivityThread.DumpScreen();
-
-			string[] names = { "HMS Belfast", "Tower Bridge", "Tower of London", "The Monument", "Tate Modern" };
-			int[] at = names.Select(n => screen.IndexOf("\"" + n + "\"")).ToArray();
-			Assert.True(0 < at[0] && at[0] < at[1] && at[1] < at[2], screen);   // 67°, 84°, 71° at 452, 794, 858 m
-			Assert.Equal(-1, at[3]);   // 7°
-			Assert.Equal(-1, at[4]);   // 284°
+			AppDriver.Run("compass 60");
+			AppDriver.Tap("Compass");
+			// The compass warning, shown once. At 60°: HMS Belfast 67°, Tower Bridge 84°, Tower of London 71° at 452, 794, 858 m.
+			Assert.Equal(new[] { "HMS Belfast", "Tower Bridge", "Tower of London" }, Ahead(AppDriver.Tap("Close")));
+			Assert.Equal(new[] { "Southwark Cathedral", "Tate Modern", "St Paul's Cathedral", "London Eye" }, Ahead(AppDriver.Run("compass 284")));
 		}
 
 		[Fact]
-		public void OutsideTheLiveViewLoadsTheArPageWhoseDetailLinkOpensThePoi()
+		public void OutsideTheCompassLoadsTheArPageWhoseDetailLinkOpensThePoi()
 		{
 			AppDriver.Start();
 			Device.SetCamera(60f, 45f);   // the AR view renders over the camera
 			AppDriver.Tap("Views");
-			object info = SelectLiveView();
-			ArchitectView ar = (ArchitectView)Field(Field(Field(info, "ViewFragment"), "m_belledex"), "m_belledex");
+			string screen = AppDriver.Tap("Compass");
 
-			Assert.Equal("BelledexWorld.html", ar.Page);
-			string data = Assert.Single(ar.Javascript);
-			Assert.StartsWith("newData('[{\"name\":", data);
-			Assert.Contains("\"name\":\"St Paul&#39;s Cathedral\",\"id\":3,", data);
-
-			ar.InvokeUrl("architectsdk://opendetailpage?id=786");   // the page has loaded
-			ActivityThread.RunPending();
-			ar.InvokeUrl("architectsdk://opendetailpage?id=3");
-			string details = ActivityThread.DumpScreen();
+			Assert.Contains("AR page: BelledexWorld.html at 0, 0, 0 m; POIs: HMS Belfast, London Eye, Southwark Cathedral, St Paul's Cathedral, ", screen);
+			Assert.Contains("\"Loading live view\"", screen);
+			screen = AppDriver.Run("link architectsdk://opendetailpage?id=786");   // the page has loaded
+			Assert.DoesNotContain("\"Loading live view\"", screen);
+			Assert.Contains("AR page: BelledexWorld.html at 51.5081, -0.0759, 20 m;", AppDriver.Run("gps 51.5081 -0.0759 20"));
+			string details = AppDriver.Run("link architectsdk://opendetailpage?id=3");
 			Assert.StartsWith("Solbeno.Compass.Dialogs.PoiDetails", details);
 			Assert.Contains("\"St Paul's Cathedral\"", details);
 
 			AppDriver.Run("back");
 			Assert.StartsWith("Solbeno.Compass.Dialogs.Home", AppDriver.Run("back"));   // leaving Main frees the AR view
+		}
+
+		[Fact]
+		public void LocateShowsThePoiAloneInTheArView()
+		{
+			AppDriver.Start();
+			Device.SetCamera(60f, 45f);
+			AppDriver.Tap("Views");
+			AppDriver.Run("hotspot 1");
+			AppDriver.Tap("Tower Bridge");
+			string screen = AppDriver.Tap("Locate");
+
+			Assert.StartsWith("Solbeno.Compass.Dialogs.PoiLiveView", screen);
+			Assert.Contains("POIs: Tower Bridge\n", screen);
 		}
 
 		[Fact]

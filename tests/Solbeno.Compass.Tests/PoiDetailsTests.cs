@@ -3,7 +3,6 @@ using System.Linq;
 using Android.App;
 using Android.Gms.Maps;
 using Android.Widget;
-using Com.Panoramagl;
 using Xunit;
 
 namespace Solbeno.Compass.Tests
@@ -21,7 +20,7 @@ namespace Solbeno.Compass.Tests
 			AppDriver.Start();
 			AppDriver.Run("gps 51.5055 -0.0770 20");
 			AppDriver.Tap("Views");
-			ViewsTests.ClickHotspot(ViewsTests.FindView<PLView>(), 1);
+			AppDriver.Run("hotspot 1");
 			string screen = AppDriver.Tap("Tower Bridge");
 			foreach (string text in new[] { "Tower Bridge", "Tower Bridge Road, London SE1 2UP", "1894", "65 m (213 ft)" })
 				Assert.Contains("\"" + text + "\"", screen);

@@ -17,12 +17,12 @@ namespace Solbeno.Compass.Tests
 			string screen = AppDriver.Tap("1. Choose a postcard");
 			Assert.StartsWith("Solbeno.Compass.Dialogs.ShareSelectPhoto", screen);
 			// Two swipes to the left: the third photo.
-			ActivityThread.Touch(500, 400, 100, 400);
-			ActivityThread.Touch(500, 400, 100, 400);
+			AppDriver.Run("drag 500 400 100 400");
+			AppDriver.Run("drag 500 400 100 400");
 			screen = AppDriver.Tap("Select this photo");
 			Assert.StartsWith("Solbeno.Compass.Dialogs.ShareCustomizePhoto", screen);
 			// One swipe: the second text, "I LOVE LONDON" (made for the top right, the third photo puts it bottom right).
-			ActivityThread.Touch(500, 400, 100, 400);
+			AppDriver.Run("drag 500 400 100 400");
 			AppDriver.Tap("Ready? Share this postcard");
 			int posted = Request.Executed.Count;
 			screen = AppDriver.Tap("Facebook");

@@ -24,9 +24,10 @@ namespace Solbeno.Compass.Tests
 			LayoutReferenceDesignHeight = 480;
 		}
 
-		/// <summary>Drops the app object, as a new process starts without one; the next screen makes its own.</summary>
+		/// <summary>Drops the app object and its wait-dialog count, as a new process starts without them; the next screen makes its own.</summary>
 		public static void Reset()
 		{
+			m_nShowWaitDialogCnt = 0;
 			typeof(AppBase).GetField("m_this", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
 		}
 	}

@@ -5,7 +5,6 @@ using System.Text.RegularExpressions;
 using Android.App;
 using Android.Gms.Maps;
 using Com.Panoramagl;
-using Com.Panoramagl.Hotspots;
 using Xunit;
 
 namespace Solbeno.Compass.Tests
@@ -28,14 +27,6 @@ namespace Solbeno.Compass.Tests
 			return Regex.Matches(screen, "\"(.*)\"\\n").Select(m => m.Groups[1].Value).Where(names.Contains).ToArray();
 		}
 
-		/// <summary>A click on the hotspot with this id, as the renderer reports it.</summary>
-		internal static string ClickHotspot(PLView view, long id)
-		{
-			PLSceneElement hotspot = view.Panorama.Elements.First(e => e.Identifier == id);
-			ActivityThread.Current.RunOnUiThread(() => view.Listener.OnDidClickHotspot(view, (PLHotspot)hotspot, null, null));
-			return AppDriver.Run("");
-		}
-
 		[Fact]
 		public void PanoramaHasAPinPerPoiAndZoomAreaThatOpenCardsDetailsAndCloseUps()
 		{
@@ -47,7 +38,7 @@ namespace Solbeno.Compass.Tests
 			Assert.Equal(new long[] { 1, 3, 5, 6, 7, 8, 100001 }, view.Panorama.Elements.Select(e => e.Identifier));
 			Assert.Equal(2, view.Panorama.Elements.Single(e => e.Identifier == 7).TextureIndexOffset);
 
-			string screen = ClickHotspot(view, 1);
+			string screen = AppDriver.Run("hotspot 1");
 			Assert.Contains("\"Tower Bridge\"", screen);
 			Assert.Contains("\"794 m (2605 ft)\"", screen);
 			Assert.Equal(1, view.Panorama.Elements[0].TextureIndex);
@@ -56,7 +47,7 @@ namespace Solbeno.Compass.Tests
 			Assert.Contains("\"Tower Bridge Road, London SE1 2UP\"", screen);
 
 			AppDriver.Run("back");
-			screen = ClickHotspot(view, 100001);
+			screen = AppDriver.Run("hotspot 100001");
 			// The close-up shows the zoom area's POIs where their angles fall in its picture; a pin opens the POI's card.
 			Assert.Contains("  FrameLayoutEx 215,388 31x41\n", screen);
 			Assert.Contains("  FrameLayoutEx 371,666 31x41\n", screen);
@@ -105,11 +96,9 @@ namespace Solbeno.Compass.Tests
 			Assert.Equal((51.5055, -0.0754), (map.Markers[3].Position.Latitude, map.Markers[3].Position.Longitude));
 			Assert.Equal((51.50433, -0.086707, 15f), (map.CameraPosition.Target.Latitude, map.CameraPosition.Target.Longitude, map.CameraPosition.Zoom));
 
-			map.ClickInfoWindow(map.Markers[3]);
-			Assert.Contains("\"Tower Bridge Road, London SE1 2UP\"", AppDriver.Run(""));
+			Assert.Contains("\"Tower Bridge Road, London SE1 2UP\"", AppDriver.Run("marker Tower Bridge"));
 			AppDriver.Run("back");
-			map.ClickInfoWindow(map.Markers.Last());
-			string screen = AppDriver.Run("");
+			string screen = AppDriver.Run("marker Skyline Tower");
 			Assert.StartsWith("Solbeno.Compass.Dialogs.Discover", screen);
 			Assert.Contains("\"Already an icon\"", screen);
 		}
@@ -126,9 +115,12 @@ namespace Solbeno.Compass.Tests
 			Assert.Contains("\"HMS Belfast\"\n            TextView 157,183 411x17 \"410 m (1344 ft)\"", screen);
 			Assert.Contains("\"981 m (3220 ft)\"", screen);
 
-			screen = AppDriver.Tap("London Eye");
+			// A drag up scrolls the list to its last rows.
+			screen = AppDriver.Run("drag 300 800 300 300");
+			Assert.Equal(new[] { "St Paul's Cathedral", "Tate Modern", "The Monument", "Tower Bridge", "Tower of London" }, PoiNames(screen));
+			screen = AppDriver.Tap("Tower of London");
 			Assert.StartsWith("Solbeno.Compass.Dialogs.PoiDetails", screen);
-			Assert.Contains("\"Riverside Building, County Hall, London SE1 7PB\"", screen);
+			Assert.Contains("\"London EC3N 4AB\"", screen);
 		}
 	}
 }

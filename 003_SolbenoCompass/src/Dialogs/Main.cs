@@ -236,17 +236,18 @@ namespace Solbeno.Compass.Dialogs
 
 			// Get list of buttons to show
 			List<ViewType> views = new List<ViewType>();
-			// Both branches build the same list, so the footer always has Panorama, Map and List;
-			// Live gets no button, and SelectView(ViewType.Live) returns early because it has no
-			// entry in m_viewButtons.
+			// Both branches build the same list, so the footer always has Live, Panorama, Map and List;
+			// SelectView(ViewType.Live) opens the tower's list in the building and the AR view outside.
 			if ( App.UserIsInBuilding)
 			{
+				views.Add(ViewType.Live);
 				views.Add(ViewType.Panorama);
 				views.Add(ViewType.Map);
 				views.Add(ViewType.List);
 			}
 			else
 			{
+				views.Add(ViewType.Live);
 				views.Add(ViewType.Panorama);
 				views.Add(ViewType.Map);
 				views.Add(ViewType.List);

@@ -157,6 +157,7 @@ namespace Solbeno.Compass.Dialogs
 
 					// create footer
 					List<Action> actions = new List<Action>();
+					actions.Add(Action.Locate);
 					actions.Add(Action.Map);
 					actions.Add(Action.Navigate);
 

@@ -29,6 +29,12 @@ namespace Android.App
 		/// <summary>Where the app's private files (shared preferences) are kept; beside the program unless set.</summary>
 		public static string DataDirectory { get; set; } = System.IO.Path.Combine(AppContext.BaseDirectory, "data");
 
+		/// <summary>
+		/// What a view's renderer draws, as one line of text, or null: DumpScreen prints it under the view. The host
+		/// sets it for the renderers it knows (a GL surface, a map, a web page draw nothing on this stand-in).
+		/// </summary>
+		public static Func<View, string> Drawn { get; set; }
+
 		/// <summary>The activity on top, or null when none is open.</summary>
 		public static Activity Current
 		{
@@ -176,13 +182,23 @@ namespace Android.App
 				return "(no activity)\n";
 			StringBuilder text = new StringBuilder(activity.GetType().FullName).Append('\n');
 			foreach (View view in activity.Window.Content.m_children)
-				Dump(view, 0, 0, (0, 0, Display.StandInWidth, Display.StandInHeight), 0, text);
+				Dump(view, 0, 0, (0, 0, Display.StandInWidth, Display.StandInHeight), 0, text, null);
 			foreach (ProgressDialog dialog in activity.m_dialogs)
 				text.Append(dialog).Append('\n');
 			return text.ToString();
 		}
 
-		static void Dump(View view, int parentX, int parentY, (int X, int Y, int W, int H) clip, int depth, StringBuilder text)
+		/// <summary>The views of the top activity that DumpScreen lists, in its order.</summary>
+		public static List<View> ShownViews()
+		{
+			RunPending();
+			List<View> shown = new List<View>();
+			foreach (View view in Current?.Window.Content.m_children ?? new List<View>())
+				Dump(view, 0, 0, (0, 0, Display.StandInWidth, Display.StandInHeight), 0, new StringBuilder(), shown);
+			return shown;
+		}
+
+		static void Dump(View view, int parentX, int parentY, (int X, int Y, int W, int H) clip, int depth, StringBuilder text, List<View> shown)
 		{
 			if (!view.IsDrawn)
 				return;
@@ -198,9 +214,13 @@ namespace Android.App
 			if (view is TextView textView && textView.Text.Length > 0)
 				text.Append(" \"").Append(textView.Text).Append('"');
 			text.Append('\n');
+			shown?.Add(view);
+			string drawn = Drawn?.Invoke(view);
+			if (drawn != null)
+				text.Append(' ', depth * 2 + 2).Append(drawn).Append('\n');
 			if (view is ViewGroup group)
 				foreach (View child in group.m_children)
-					Dump(child, x - group.ScrollX, y - group.ScrollY, (left, top, right - left, bottom - top), depth + 1, text);
+					Dump(child, x - group.ScrollX, y - group.ScrollY, (left, top, right - left, bottom - top), depth + 1, text, shown);
 		}
 
 		/// <summary>The app's package: the namespace of its generated Resource class, else its assembly's name (lower case).</summary>

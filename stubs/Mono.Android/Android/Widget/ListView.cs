@@ -1,6 +1,7 @@
 // Stand-in for Mono.Android's Android.Widget.ListView, AbsListView and the adapter interfaces. At each layout pass
-// a list whose data changed (or whose size changed) asks its adapter for the rows that fit, top to bottom, handing
-// back the row views it had as views to reuse; rows are stacked with the divider height between them.
+// a list whose data changed (or whose size or scroll changed) asks its adapter for the rows down to the bottom of
+// what is shown, top to bottom, handing back the row views it had as views to reuse; rows are stacked with the
+// divider height between them. A vertical drag scrolls the rows, held inside them as Android clamps it.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -60,6 +61,8 @@ namespace Android.Widget
 		Drawable m_divider;
 		bool m_dirty;
 		(int W, int H) m_laidOut;
+		float m_dragY;
+		bool m_dragging;
 
 		public ListView(Context context)
 			: base(context)
@@ -106,7 +109,8 @@ namespace Android.Widget
 			RemoveAllChildren();
 			m_rows.Clear();
 			int count = m_adapter?.Count ?? 0;
-			for (int position = 0, y = 0; position < count && y < frame.H; position++)
+			int position = 0, y = 0;
+			for (; position < count && y < ScrollY + frame.H; position++)
 			{
 				View row = m_adapter.GetView(position, position < old.Count ? old[position] : null, this);
 				if (row == null)
@@ -121,8 +125,36 @@ namespace Android.Widget
 				m_rows[row] = (y, height);
 				y += height + Math.Max(DividerHeight, 0);
 			}
+			// With every row laid out, the last one's bottom is the farthest the list scrolls to.
+			int end = y - Math.Max(DividerHeight, 0) - frame.H;
+			if (position == count && ScrollY > end)
+				SetScroll(0, Math.Max(0, end));
 			return true;
 		}
+
+		/// <summary>
+		/// A vertical move past the touch slop makes the gesture a drag, as Android's list takes it from the row
+		/// under the finger: the rows scroll with the finger, and the release clicks nothing.
+		/// </summary>
+		internal override bool DispatchTouch(MotionEvent e)
+		{
+			if (e.Action == MotionEventActions.Down)
+			{
+				m_dragY = e.RawY;
+				m_dragging = false;
+			}
+			else if (m_dragging || (e.Action == MotionEventActions.Move && Math.Abs(e.RawY - m_dragY) > TouchSlop))
+			{
+				m_dragging = e.Action == MotionEventActions.Move;
+				SetScroll(0, Math.Max(0, ScrollY + (int)(m_dragY - e.RawY)));
+				m_dragY = e.RawY;
+				m_dirty = true;
+				return true;
+			}
+			return base.DispatchTouch(e);
+		}
+
+		const int TouchSlop = 8;
 
 		internal override (int X, int Y, int W, int H) FrameOf(View child)
 		{
