@@ -188,13 +188,13 @@ namespace Android.App
 			return text.ToString();
 		}
 
-		/// <summary>The views of the top activity that DumpScreen lists, in its order.</summary>
+		/// <summary>The views of the top activity that DumpScreen lists, in its order (nothing is written or drawn).</summary>
 		public static List<View> ShownViews()
 		{
 			RunPending();
 			List<View> shown = new List<View>();
 			foreach (View view in Current?.Window.Content.m_children ?? new List<View>())
-				Dump(view, 0, 0, (0, 0, Display.StandInWidth, Display.StandInHeight), 0, new StringBuilder(), shown);
+				Dump(view, 0, 0, (0, 0, Display.StandInWidth, Display.StandInHeight), 0, null, shown);
 			return shown;
 		}
 
@@ -209,15 +209,18 @@ namespace Android.App
 			int right = Math.Min(x + frame.W, clip.X + clip.W), bottom = Math.Min(y + frame.H, clip.Y + clip.H);
 			if (right <= left || bottom <= top)
 				return;
-			text.Append(' ', depth * 2).Append(view.GetType().Name).Append(' ').Append(x).Append(',').Append(y)
-				.Append(' ').Append(frame.W).Append('x').Append(frame.H);
-			if (view is TextView textView && textView.Text.Length > 0)
-				text.Append(" \"").Append(textView.Text).Append('"');
-			text.Append('\n');
 			shown?.Add(view);
-			string drawn = Drawn?.Invoke(view);
-			if (drawn != null)
-				text.Append(' ', depth * 2 + 2).Append(drawn).Append('\n');
+			if (text != null)
+			{
+				text.Append(' ', depth * 2).Append(view.GetType().Name).Append(' ').Append(x).Append(',').Append(y)
+					.Append(' ').Append(frame.W).Append('x').Append(frame.H);
+				if (view is TextView textView && textView.Text.Length > 0)
+					text.Append(" \"").Append(textView.Text).Append('"');
+				text.Append('\n');
+				string drawn = Drawn?.Invoke(view);
+				if (drawn != null)
+					text.Append(' ', depth * 2 + 2).Append(drawn).Append('\n');
+			}
 			if (view is ViewGroup group)
 				foreach (View child in group.m_children)
 					Dump(child, x - group.ScrollX, y - group.ScrollY, (left, top, right - left, bottom - top), depth + 1, text, shown);

@@ -109,6 +109,7 @@ namespace Android.Widget
 			RemoveAllChildren();
 			m_rows.Clear();
 			int count = m_adapter?.Count ?? 0;
+			int divider = Math.Max(DividerHeight, 0);
 			int position = 0, y = 0;
 			for (; position < count && y < ScrollY + frame.H; position++)
 			{
@@ -123,10 +124,10 @@ namespace Android.Widget
 					height = row.MeasuredHeight;
 				}
 				m_rows[row] = (y, height);
-				y += height + Math.Max(DividerHeight, 0);
+				y += height + divider;
 			}
 			// With every row laid out, the last one's bottom is the farthest the list scrolls to.
-			int end = y - Math.Max(DividerHeight, 0) - frame.H;
+			int end = y - divider - frame.H;
 			if (position == count && ScrollY > end)
 				SetScroll(0, Math.Max(0, end));
 			return true;
