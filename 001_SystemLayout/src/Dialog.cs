@@ -170,7 +170,7 @@ namespace System.Layout
 		/// <summary>
 		/// Walks down from the root, taking the topmost hit child at each level, and returns the
 		/// chain outermost first. Point coordinates are turned into each child's space, including
-		/// scroll offset. RootComponentOffset collects the child origins, without scroll, so later
+		/// scroll offset. RootComponentOffset collects the child origins, less scroll offset, so later
 		/// touches can be mapped back. topFragment is the deepest fragment on the path.
 		/// </summary>
 		public List<LocatedComponent> GetTopChildren(float x, float y, bool bOnlyTouchEventsEnabledComponent, out Fragment topFragment)
@@ -215,8 +215,8 @@ namespace System.Layout
 						list.Add(lc);
 					}
 
-					offset.X += component.X;
-					offset.Y += component.Y;
+					offset.X += component.X - scrollOffsetX;
+					offset.Y += component.Y - scrollOffsetY;
 
 					x += scrollOffsetX - component.X;
 					y += scrollOffsetY - component.Y;
@@ -224,6 +224,7 @@ namespace System.Layout
 
 					component = component.GetTopChild(x, y);
 				}
+				else component = null;
 			}
 
 			return (list);

@@ -30,6 +30,19 @@ namespace Solbeno.Compass.Tests
 			Assert.Contains("\"Date\"", screen);
 		}
 
+		[Fact]
+		public void APinOnTheScrolledMapOpensItsPopup()
+		{
+			AppDriver.Start();
+			AppDriver.Tap("Historical views");
+			AppDriver.Run("tap 240 150");
+			// The map moves 100 px left under the pins' period.
+			Assert.Equal(new[] { "104,269", "18,158" }, Pins(AppDriver.Run("drag 500 600 400 600")));
+
+			string screen = AppDriver.Run("tap 130 295");
+			Assert.Contains("\"Facsimile of panorama of London\"\n", screen);
+		}
+
 		static string[] Pins(string screen)
 		{
 			MatchCollection pins = Regex.Matches(screen, @"\n {12}FrameLayoutEx (\d+,\d+) 59x59\n");
