@@ -102,24 +102,24 @@ namespace System.Layout
 
             var display = NativeApp.Context.WindowManager.DefaultDisplay;
             // Only one axis is set per case; the other stays 0, so a Left slide in goes from x =
-            // -width to 0 with y fixed.
+            // -(x + width) to 0 with y fixed.
             float fromX = 0;
             float toX = 0;
             float fromY = 0;
             float toY = 0;
 
-            // Left and Top slide by the view's own size, from the last Move, while Right and
+            // Left and Top slide by the view's position plus its size, from the last Move, while Right and
             // Bottom slide by the display size. For example, a 200-wide view on a 480-wide display
             // enters from the right starting 480 to the right.
             switch (offScreenPosition)
             {
                 case ComponentBase.ScreenPosition.Left:
-                    fromX = bShow ? -m_size.Width : 0;
-                    toX = bShow ? 0 : -m_size.Width;
+                    fromX = bShow ? -(m_position.X + m_size.Width) : 0;
+                    toX = bShow ? 0 : -(m_position.X + m_size.Width);
                     break;
                 case ComponentBase.ScreenPosition.Top:
-                    fromY = bShow ? -m_size.Height : 0;
-                    toY = bShow ? 0 : -m_size.Height;
+                    fromY = bShow ? -(m_position.Y + m_size.Height) : 0;
+                    toY = bShow ? 0 : -(m_position.Y + m_size.Height);
                     break;
                 case ComponentBase.ScreenPosition.Right:
                     fromX = bShow ? display.Width : 0;
