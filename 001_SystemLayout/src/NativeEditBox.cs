@@ -78,7 +78,7 @@ namespace System.Layout
 		
 		public double GetFontSize()
 		{
-			return m_editText.TextSize;
+			return m_editText.TextSize / m_editText.Resources.DisplayMetrics.ScaledDensity;
 		}
 		
 		public string GetText()

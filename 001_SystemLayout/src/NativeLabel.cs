@@ -56,7 +56,7 @@ namespace System.Layout
 
         public double GetFontSize()
         {
-            return m_textView.TextSize;
+            return m_textView.TextSize / m_textView.Resources.DisplayMetrics.ScaledDensity;
         }
 
         //--------------------------------------------------------

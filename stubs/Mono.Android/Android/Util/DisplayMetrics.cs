@@ -13,6 +13,7 @@ namespace Android.Util
 		public int HeightPixels { get; set; }
 		public float Xdpi { get; set; }
 		public float Ydpi { get; set; }
+		public float ScaledDensity { get; set; }
 	}
 
 	public enum ComplexUnitType

@@ -23,6 +23,11 @@ namespace Android.Views
 		{
 			get { return m_context; }
 		}
+
+		public Android.Content.Res.Resources Resources
+		{
+			get { return m_context.Resources; }
+		}
 	}
 
 	public abstract partial class ViewGroup : View

@@ -97,6 +97,7 @@ namespace Android.Views
 			outMetrics.HeightPixels = StandInHeight;
 			outMetrics.Xdpi = StandInDpi;
 			outMetrics.Ydpi = StandInDpi;
+			outMetrics.ScaledDensity = StandInDpi / 160f;
 		}
 	}
 }

@@ -54,6 +54,17 @@ namespace Android.Content.Res
 			throw new FileNotFoundException("Resource ID #0x" + id.ToString("x") + " not found.");
 		}
 
+		/// <summary>The stand-in display's metrics.</summary>
+		public Android.Util.DisplayMetrics DisplayMetrics
+		{
+			get
+			{
+				var metrics = new Android.Util.DisplayMetrics();
+				Android.Views.WindowManager.Instance.DefaultDisplay.GetMetrics(metrics);
+				return metrics;
+			}
+		}
+
 		static Type ResourceClass(string package)
 		{
 			if (string.IsNullOrEmpty(package))
