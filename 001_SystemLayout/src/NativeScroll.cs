@@ -167,8 +167,8 @@ namespace System.Layout
 
         public void OnScrollChanged(int x, int y, int oldX, int oldY)
         {
-            m_posX = x;
-            m_posY = y;
+            m_posX = m_horizontalScrollView != null ? m_horizontalScrollView.ScrollX : x;
+            m_posY = m_verticalScrollView != null ? m_verticalScrollView.ScrollY : y;
         }
 
         /// <summary>
