@@ -136,8 +136,8 @@ namespace System.Layout.Panels
 					}
 				}
 
-				newContentHeight = newContentHeight + Padding.Bottom;
-				newContentWidth = newContentWidth + Padding.Right;
+				newContentHeight = newContentHeight + Padding.Top + Padding.Bottom;
+				newContentWidth = newContentWidth + Padding.Left + Padding.Right;
 				m_scrollView.SetContentSize(newContentWidth, newContentHeight);
 				NativeAbsolutePanel.Move(0, 0, newContentWidth, newContentHeight);
 			}
