@@ -1025,8 +1025,8 @@ namespace System.Layout
 						componentLeftPx = outerLeftPx + component.Margin.Left;
 						break;
 					case ComponentBase.eHorizontalAlignment.Right:
-						outerLeftPx = maxWidth - measuredWidthPx - component.Margin.Right;
-						componentLeftPx = outerLeftPx;
+						outerLeftPx = maxWidth - measuredWidthPx - component.Margin.Right - component.Margin.Left;
+						componentLeftPx = outerLeftPx + component.Margin.Left;
 						break;
 					default:
 						componentLeftPx = outerLeftPx = 0;
@@ -1066,8 +1066,8 @@ namespace System.Layout
 						componentTopPx = outerTopPx + component.Margin.Top;
 						break;
 					case ComponentBase.eVerticalAlignment.Bottom:
-						outerTopPx = maxHeight - measuredHeightPx - component.Margin.Bottom;
-						componentTopPx = outerTopPx;
+						outerTopPx = maxHeight - measuredHeightPx - component.Margin.Bottom - component.Margin.Top;
+						componentTopPx = outerTopPx + component.Margin.Top;
 						break;
 					default:
 						componentTopPx = outerTopPx = 0;
