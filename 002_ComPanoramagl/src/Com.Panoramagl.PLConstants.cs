@@ -285,7 +285,7 @@ namespace Com.Panoramagl
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.panoramagl']/class[@name='PLConstants']/field[@name='kGyroscopeTimeConversion']"
 		[Register ("kGyroscopeTimeConversion")]
-		public const float KGyroscopeTimeConversion = (float) 0;
+		public const float KGyroscopeTimeConversion = (float) 1.0E-9f;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.panoramagl']/class[@name='PLConstants']/field[@name='kObjectDefaultAlpha']"
 		[Register ("kObjectDefaultAlpha")]
