@@ -5,7 +5,7 @@ using Javax.Microedition.Khronos.Opengles;
 namespace Com.Panoramagl
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.panoramagl']/interface[@name='PLRendererListener']"
-	[global::Android.Runtime.Register ("com/panoramagl/PLRendererListener", "", "Com.Panoramagl.IPLRendererListenerImplementor")]
+	[global::Android.Runtime.Register ("com/panoramagl/PLRendererListener", "", "Com.Panoramagl.IPLRendererListenerInvoker")]
 	public interface IPLRendererListener : IJavaObject
 	{
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.panoramagl']/interface[@name='PLRendererListener']/method[@name='rendererChanged' and count(parameter)=3 and parameter[1][@type='com.panoramagl.PLIRenderer'] and parameter[2][@type='int'] and parameter[3][@type='int']]"
