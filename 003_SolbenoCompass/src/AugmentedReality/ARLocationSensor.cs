@@ -108,7 +108,7 @@ namespace Solbeno.Compass.AugmentedReality
         m_values = LowPass(e.Values.ToArray(), m_values);
 
         // Transform rotation matrix into azimuth/pitch/roll
-        SensorManager.GetRotationMatrixFromVector(this.R, m_values);
+        SensorManager.GetRotationMatrixFromVector(this.R, m_values.Take(e.Values.Count).ToArray());
         // The X and Z remap suits a device held upright, as for a camera view.
         SensorManager.RemapCoordinateSystem(this.R, Axis.X, Axis.Z, this.R );
         // orientation[0] is azimuth and orientation[1] is pitch, both in radians. Pitch is negated
