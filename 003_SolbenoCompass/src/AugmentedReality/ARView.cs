@@ -265,7 +265,7 @@ namespace Solbeno.Compass.AugmentedReality
 
 			if (bAzimuthChanged)
 			{
-				m_azimuth = azimuth;
+				m_azimuth = azimuth < 0.0 ? azimuth + 2.0 * Math.PI : azimuth;
 				if (m_lblAzimuth != null)
 				{
 					m_lblAzimuth.SetText(string.Format("{0}", RadianToDegree(azimuth)));
