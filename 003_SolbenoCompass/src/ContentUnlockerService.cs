@@ -137,7 +137,7 @@ namespace Solbeno.Compass
         {
           // Starts from an empty map, so the previous list is gone even if parsing then fails
           // partway.
-          m_accessPoints = new Dictionary<String, HashSet<String>>();
+          m_accessPoints.Clear();
 
           XmlDocument doc = new XmlDocument();
           // No resolver, so external DTDs and entities in the document are not fetched.
