@@ -1,6 +1,8 @@
 // Views (Main): the panorama with its hotspots, the filter menu, the map and the landmarks list.
 using System.Layout;
+using System.Layout.Panels;
 using System.Linq;
+using System.Reflection;
 using System.Text.RegularExpressions;
 using Android.App;
 using Android.Gms.Maps;
@@ -61,7 +63,12 @@ namespace Solbeno.Compass.Tests
 			AppDriver.Start();
 			AppDriver.Tap("Views");
 			PLView view = FindView<PLView>();
+			AppDriver.Tap("All");
+			AppDriver.Run("back");
 			string screen = AppDriver.Tap("All");
+			// Opened again, the menu stands alone beside the overlay: the closed one is gone.
+			var container = (Grid)typeof(Dialogs.Main).GetField("m_filterMenuContainer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ActivityThread.Current);
+			Assert.Equal(2, container.GetChildren<ComponentBase>().Count);
 			Assert.Contains("\"Top 10\"", screen);
 			Assert.Contains("\"Favorites\"", screen);
 

@@ -890,6 +890,10 @@ namespace Solbeno.Compass.Dialogs
 			}
 
 			// Create menu container
+			if ( m_filterMenu != null && m_filterMenuContainer.Contains( m_filterMenu ) )
+			{
+				m_filterMenuContainer.RemoveComponent( m_filterMenu );
+			}
 			m_filterMenu = new Grid();
 			// Operator precedence applies: this is width + (20 * width / 292), so the menu is 20
 			// design units wider than the header pill; e.g. a 292 px pill gives a 312 px menu.
