@@ -181,9 +181,9 @@ namespace Solbeno.Compass.Dialogs.MainFragments
 
 						RunOnUiThread(() =>
 						{
-							// The row may have been recycled for another position while the
-							// picture loaded; only apply it if the row still shows this position.
-							if (listItem.Index == position)
+							// The row may have been recycled for another position or POI while the
+							// picture loaded; only apply it if the row still shows this one.
+							if (listItem.Index == position && listItem.Poi.id == poi.id)
 							{
 								listItem.Image.SetBitmapImage(image);
 								listItem.IsImageLoaded = true;

@@ -245,8 +245,8 @@ namespace Solbeno.Compass.Dialogs.MainFragments
                 }
             }
 
-            // Index is set before any async load starts. The background callback compares it to
-            // tell whether the row has since been recycled for another POI.
+            // Index is set before any async load starts. The background callback compares it and
+            // the POI to tell whether the row has since been recycled for another POI.
             listItem.Index = position;
             listItem.Poi = poi;
 
@@ -271,9 +271,9 @@ namespace Solbeno.Compass.Dialogs.MainFragments
 
                             RunOnUiThread(delegate()
                             {
-                                // If the row now shows another position, the loaded bitmap is
-                                // dropped and IsImageLoaded stays false.
-                                if (listItem.Index == position)
+                                // If the row now shows another position or POI, the loaded
+                                // bitmap is dropped and IsImageLoaded stays false.
+                                if (listItem.Index == position && listItem.Poi.id == poi.id)
                                 {
                                     listItem.Image.SetBitmapImage(image);
                                     listItem.IsImageLoaded = true;
