@@ -40,6 +40,10 @@ namespace Solbeno.Compass
 					file = file.Substring(0, i);
 				}
 				var resid = NativeApp.Context.Resources.GetIdentifier(file.ToLower(), "drawable", NativeApp.Context.PackageName);
+				if (resid == 0)
+				{
+					return;
+				}
 				try
 				{
 					d = BitmapDescriptorFactory.FromResource(resid);
