@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Layout;
 using System.Layout.Controls;
 using System.Layout.Panels;
-using System.Threading;
 using Android.Opengl;
 using Android.Graphics;
 using Com.Panoramagl;
@@ -51,6 +50,7 @@ namespace Solbeno.Compass
 		protected bool m_bPanoramaRunning;
 		protected string m_config;
 		protected PanoramaView m_panoramaView;
+		private bool m_bPausePending;
 
 		public PanoramaGLView(Dialog owner, Fragment parent, string config, PanoramaView panoramaView) : base(owner, parent)
 		{
@@ -84,13 +84,8 @@ namespace Solbeno.Compass
 		{
 			((Android.App.Activity)Owner).RunOnUiThread(() =>
 			{
-				if (m_panorama != null && m_bPanoramaRunning)
-				{
-					while (!m_panorama.IsRendererCreated) Thread.Sleep(10);
-					m_panorama.OnPause();
-					m_bPanoramaRunning = false;
-					GC.Collect(0);
-				}
+				m_bPausePending = true;
+				PauseWhenRendererCreated();
 			});
 
 			return base.OnBackKeyPressed();
@@ -150,6 +145,7 @@ namespace Solbeno.Compass
 
 			((Android.App.Activity)Owner).RunOnUiThread(() =>
 			{
+				m_bPausePending = false;
 				if (m_panorama != null && !m_bPanoramaRunning)
 				{
 					m_panorama.OnResume();
@@ -164,14 +160,23 @@ namespace Solbeno.Compass
 
 			((Android.App.Activity)Owner).RunOnUiThread(() =>
 			{
-				if (m_panorama != null && m_bPanoramaRunning)
-				{
-					while (!m_panorama.IsRendererCreated) Thread.Sleep(10);
-					m_panorama.OnPause();
-					m_bPanoramaRunning = false;
-					GC.Collect(0);
-				}
+				m_bPausePending = true;
+				PauseWhenRendererCreated();
 			});
+		}
+
+		private void PauseWhenRendererCreated()
+		{
+			if (!m_bPausePending || m_panorama == null || !m_bPanoramaRunning) return;
+			if (!m_panorama.IsRendererCreated)
+			{
+				new Android.OS.Handler(Android.OS.Looper.MainLooper).PostDelayed(PauseWhenRendererCreated, 10);
+				return;
+			}
+			m_bPausePending = false;
+			m_panorama.OnPause();
+			m_bPanoramaRunning = false;
+			GC.Collect(0);
 		}
 
 		public void SetPoiSelected(int poiId, bool bSelected)
