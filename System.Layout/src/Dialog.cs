@@ -262,7 +262,7 @@ namespace System.Layout
 
 				if (bClosedBySystem)
 				{
-					((MenuBase)menuInfo.Menu).OnClosedBySystem();
+					menuInfo.Menu.OnClosedBySystem();
 				}
 			}
 			);

@@ -196,8 +196,7 @@ namespace System.Layout
 
         public static Android.Graphics.Color GetNativeColor(System.Drawing.Color color)
         {
-            Android.Graphics.Color nativeColor = Android.Graphics.Color.Argb(color.A, color.R, color.G, color.B);
-            return nativeColor;
+            return Android.Graphics.Color.Argb(color.A, color.R, color.G, color.B);
         }
         
         //--------------------------------------------------------

@@ -211,7 +211,7 @@ namespace System.Layout
             {
                 // This uses integer division, so height 50 with line height 16 gives 3 lines. A
                 // height below one line gives 0 max lines.
-                int visibleLineCount = (int)(height / m_textView.LineHeight);
+                int visibleLineCount = height / m_textView.LineHeight;
                 m_textView.SetMaxLines(visibleLineCount);
             }
         }
