@@ -151,14 +151,14 @@ namespace System.Layout.Panels
                 {
                     // The child is offered the maximum size minus this panel's padding and margin
                     // on both sides.
-                    SizeF thisSize = m_component.Measure(
+                    SizeF childSize = m_component.Measure(
                         widgetMaxPossibleSize.Width - Padding.Left - Padding.Right - Margin.Left - Margin.Right,
                         widgetMaxPossibleSize.Height - Padding.Top - Padding.Bottom - Margin.Top - Margin.Bottom,
                         true);
                     // A panel without an explicit size wraps its child plus padding, capped at the
                     // maximum. A 100 px child with 10 px padding gives 120.
-                    componentsMaxWidth = Math.Max(componentsMaxWidth, thisSize.Width);
-                    componentsMaxHeight = Math.Max(componentsMaxHeight, thisSize.Height);
+                    componentsMaxWidth = Math.Max(componentsMaxWidth, childSize.Width);
+                    componentsMaxHeight = Math.Max(componentsMaxHeight, childSize.Height);
                 }
 
                 /* Part 2: Measure yourself */
