@@ -101,9 +101,9 @@ namespace Solbeno.Compass
         /// <returns>The distance, in meters, between the two coordinates</returns>
         public double GetDistanceTo(Location other)
         {
-            double meters;
+            double feet;
 
-            return GetDistanceTo(other, out meters);
+            return GetDistanceTo(other, out feet);
         }
 
         /// <summary>
@@ -162,9 +162,9 @@ namespace Solbeno.Compass
 
         public string GetDistanceString(double latitude, double longitude, DistanceStringMode stringMode)
         {
-            double meters;
-            // This out variable receives feet, not meters, while distance is in meters.
-            double distance = GetDistanceTo(latitude, longitude, out meters);
+            double feet;
+            // The out variable receives feet, while distance is in meters.
+            double distance = GetDistanceTo(latitude, longitude, out feet);
 
             // Meters and Kilometers
             string distanceMeasurement = " m";
@@ -183,13 +183,13 @@ namespace Solbeno.Compass
             string feetMeasurement = " ft";
 
             // A mile is 5280 ft. For example, 10560 ft shows as "2 miles".
-            if (meters > 5280.0)
+            if (feet > 5280.0)
             {
-                meters = meters / 5280.0;
+                feet = feet / 5280.0;
                 feetMeasurement = " miles";
             }
 
-            string feetString = meters.ToString("f0") + feetMeasurement;
+            string feetString = feet.ToString("f0") + feetMeasurement;
 
             switch (stringMode)
             {
