@@ -55,7 +55,7 @@ namespace Solbeno.Compass.Dialogs
             // Before the first layout pass ActualHeight is zero, and dividing by it would give
             // infinity, so a fixed scale of 2 is used instead.
             if (m_pageScroller.ActualHeight > 0)
-                renderingFontScale = renderingSize.Height / (float)m_pageScroller.ActualHeight;
+                renderingFontScale = renderingSize.Height / m_pageScroller.ActualHeight;
             else
                 renderingFontScale = 2.0f;  //Just a wild guess
 

@@ -250,14 +250,14 @@ namespace Solbeno.Compass.Dialogs.MainFragments
             listItem.Index = position;
             listItem.Poi = poi;
 
-            if (((List.RenderingCellParts)renderingCellParts).HasFlag(List.RenderingCellParts.Texts))
+            if (renderingCellParts.HasFlag(List.RenderingCellParts.Texts))
             {
                 listItem.Title.SetText(poi.name);
                 listItem.Description.SetText(poi.description);
                 listItem.Distance.SetText(App.BuildingLocation.GetDistanceString(listItem.Poi.latitude, listItem.Poi.longitude, Location.DistanceStringMode.MetersFeet));
             }
 
-            if (((List.RenderingCellParts)renderingCellParts).HasFlag(List.RenderingCellParts.Images))
+            if (renderingCellParts.HasFlag(List.RenderingCellParts.Images))
             {
                 if (!listItem.IsImageLoaded)
                 {
