@@ -131,7 +131,7 @@ namespace Solbeno.Compass
             buttonPanel.SetBackgroundColor(Color.Black);
             buttonPanel.SetCenterComponent(button.TextLabelComponent);
 
-            buttonPanel.Height = GetLayoutRelativeDesignHeightMeasurement(67, int.MaxValue);
+            buttonPanel.Height = GetLayoutRelativeDesignHeightMeasurement(Main.BUTTON_HEIGHT, int.MaxValue);
             // The border goes around the whole panel, so both icons and the label sit inside it.
             button.AddComponent(0, 0, AddBorder(buttonPanel));
             

@@ -55,7 +55,7 @@ namespace Solbeno.Compass.Dialogs
                 map.AddMarker(MainFragments.MapView.BUILDING_POI_ID, App.BuildingLocation, "SpotlightHomeGreen.png", "Skyline Tower", null);
 
                 // Zoom to 15 (local zoom)
-                map.ZoomTo(15);
+                map.ZoomTo(MainFragments.MapView.DEFAULT_ZOOM);
 
                 m_lblNoNetwork = new Label("No Network Connection", Label.eTextPosition.MiddleCenter, Main.COLOR_BUTTON_TEXT_NORMAL);
                 m_lblNoNetwork.SetBackgroundColor(Color.White);

@@ -186,7 +186,7 @@ namespace Solbeno.Compass.Dialogs.MainFragments
         /// </summary>
         public bool IsZoomArea(int sceneElementId)
         {
-            return sceneElementId > 100000;
+            return sceneElementId > ConfigManager.ZOOM_AREA_ID_OFFSET;
         }
 
         /// <summary>
@@ -507,7 +507,7 @@ namespace Solbeno.Compass.Dialogs.MainFragments
             }
 
             // Removes the 100000 offset that marks scene elements as zoom areas.
-            var zoomArea = ConfigManager.GetZoomArea(zoomAreaId - 100000);
+            var zoomArea = ConfigManager.GetZoomArea(zoomAreaId - ConfigManager.ZOOM_AREA_ID_OFFSET);
               
             if ( zoomArea == null)
             {
@@ -656,7 +656,7 @@ namespace Solbeno.Compass.Dialogs.MainFragments
             // The heading is shifted by a fixed 35 degrees before it is classified, so every strip
             // image and its deviation are measured from this shifted value, not from the raw
             // azimuth.
-            azimuth += -35;
+            azimuth += ConfigManager.PANORAMA_CONFIG_NORTH_DELTA;
 
             double deviationFromAngle;
 
