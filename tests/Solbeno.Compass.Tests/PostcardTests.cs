@@ -36,5 +36,24 @@ namespace Solbeno.Compass.Tests
 			// The photo, then the text at the third photo's corner, bottom right (font 0.078 of the height).
 			Assert.Equal("bitmap 640x480 at 0,0\ntext \"I LOVE\" size 37 at 512,373\ntext \"LONDON\" size 37 at 512,418", drawn);
 		}
+
+		[Fact]
+		public void ASecondSelectBeforeTheNextScreenOpensIsIgnored()
+		{
+			AppDriver.Start();
+			AppDriver.Tap("Postcard");
+			AppDriver.Tap("1. Choose a postcard");
+			var select = (Solbeno.Compass.Dialogs.ShareSelectPhoto)ActivityThread.Current;
+			System.Layout.Fragment fragment;
+			// A double tap: both clicks reach the screen before the posted start of the next one runs.
+			System.Layout.ComponentBase go = select.GetTopChildren(320, 905, true, out fragment).Last().Component;
+			select.OnTouchEvent(System.Layout.Dialog.TouchEvent.Click, go);
+			select.OnTouchEvent(System.Layout.Dialog.TouchEvent.Click, go);
+
+			ActivityThread.RunPending();
+
+			Assert.IsType<Solbeno.Compass.Dialogs.ShareCustomizePhoto>(ActivityThread.Current);
+			Assert.StartsWith("Solbeno.Compass.Dialogs.ShareSelectPhoto", AppDriver.Run("back"));
+		}
 	}
 }

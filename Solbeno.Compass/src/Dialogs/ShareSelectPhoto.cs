@@ -97,13 +97,13 @@ namespace Solbeno.Compass.Dialogs
 		public override void OnTouchEvent(TouchEvent touchEvent, ComponentBase component)
 		{
 			base.OnTouchEvent(touchEvent, component);
-			// The scroller may be null between Go and OnResume, so touches are forwarded only when
-			// it exists.
+			// The scroller may be null between Go and OnResume, so touches are forwarded, and Go is
+			// taken, only when it exists.
 			if (m_pageScroller != null)
 			{
 				m_pageScroller.OnTouchEvent(touchEvent, component);
 			}
-			if (touchEvent == Dialog.TouchEvent.Click && component.Tag is Buttons && (Buttons)component.Tag == Buttons.Go)
+			if (touchEvent == Dialog.TouchEvent.Click && component.Tag is Buttons && (Buttons)component.Tag == Buttons.Go && m_pageScroller != null)
 			{
 				// The index is saved before the scroller is freed, because OnResume restores the
 				// selection from it.
